@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using LORREVEX.commonservice;
 using LORREVEX.Model;
 using LORREVEX.Services;
 using Newtonsoft.Json;
