@@ -11,14 +11,14 @@ namespace LORREVEX
     /// </summary>
     public class DALRemote
     {
-        string baseUrl = "https://storesync.example/";
+        string baseUrl = System.Configuration.ConfigurationManager.AppSettings["StoreServiceUri"];
         /// <summary>
         /// This is the host name only, with no scheme or path, so it suits a ping rather than a
         /// URL.
         /// </summary>
-        string pingUrl = "storesync.example";
+        string pingUrl = new Uri(System.Configuration.ConfigurationManager.AppSettings["StoreServiceUri"]).Host;
 
-        string baseApiUrl = "https://storesync.example/api/";
+        string baseApiUrl = System.Configuration.ConfigurationManager.AppSettings["StoreServiceUri"] + "api/";
 
         public string GetPingUrl()
         {

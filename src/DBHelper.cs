@@ -64,13 +64,14 @@ namespace LORREVEX
         /// Returns true only when the affected row count is above zero. A statement that affects no
         /// rows, or that fails, returns false.
         /// </summary>
-        public bool ExecuteNonQuery(string queryStr)
+        public bool ExecuteNonQuery(string queryStr, params SqlParameter[] parameters)
         {
             bool isSuccess = false;
             try
             {
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = queryStr;
+                SetParameters(parameters);
                 OpenConnection();
 
                 rowAffected = Cmd.ExecuteNonQuery();
@@ -92,13 +93,14 @@ namespace LORREVEX
         /// The query must return the new id as its first column, for example by ending with SELECT
         /// SCOPE_IDENTITY(). Failure returns 0, and so does an id too large for an int.
         /// </summary>
-        public int InsertAndReturnId(string queryStr)
+        public int InsertAndReturnId(string queryStr, params SqlParameter[] parameters)
         {
             int insertId = 0;
             try
             {
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = queryStr;
+                SetParameters(parameters);
                 OpenConnection();
 
                 insertId = Convert.ToInt32(Cmd.ExecuteScalar());
@@ -116,13 +118,14 @@ namespace LORREVEX
         /// Returns the first column of the first row as an int. Convert.ToInt32(null) gives 0, so
         /// an empty result and an error both come back as 0.
         /// </summary>
-        public int GetScalar(string queryStr)
+        public int GetScalar(string queryStr, params SqlParameter[] parameters)
         {
             int count = 0;
             try
             {
                 Cmd.CommandType = CommandType.Text;
                 Cmd.CommandText = queryStr;
+                SetParameters(parameters);
                 OpenConnection();
 
                 count = Convert.ToInt32(Cmd.ExecuteScalar());
@@ -140,11 +143,12 @@ namespace LORREVEX
         /// Errors are rethrown here, not swallowed. Ds is shared, so calling this again on the same
         /// instance adds to the same DataSet.
         /// </summary>
-        public DataSet getDataSet(string queryStr)
+        public DataSet getDataSet(string queryStr, params SqlParameter[] parameters)
         {
             try
             {
                 Cmd.CommandText = queryStr;
+                SetParameters(parameters);
                 Cmd.CommandType = CommandType.Text;
                 Da.SelectCommand = Cmd;
                 // Fill opens and closes the connection itself when it finds it closed.
@@ -153,6 +157,19 @@ namespace LORREVEX
             catch (Exception ex)
             { throw new Exception(ex.Message + " : dbOperation.getDataTable()"); }
             return Ds;
+        }
+        /// <summary>
+        /// Hands the values of new SQL to the command by name; a null value goes as DBNull, SQL's
+        /// NULL.
+        /// </summary>
+        private void SetParameters(SqlParameter[] parameters)
+        {
+            Cmd.Parameters.Clear();
+            foreach (SqlParameter parameter in parameters)
+            {
+                if (parameter.Value == null) parameter.Value = DBNull.Value;
+                Cmd.Parameters.Add(parameter);
+            }
         }
         //Private Variables declaration
         private SqlConnection Conn;

@@ -3,6 +3,7 @@
 // SQLite through Mono.Data.Sqlite (Debian's Mono). One database name is one SQLite file,
 // <name>.db, in the working directory; "master" is no file, it creates and drops them. Only the
 // T-SQL that the programs send is translated.
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -71,6 +72,7 @@ namespace System.Data.SqlClient
         public SqlConnection Connection { get; set; }
         public string CommandText { get; set; }
         public CommandType CommandType { get; set; }
+        public SqlParameterCollection Parameters { get; } = new SqlParameterCollection();
 
         /// <summary>
         /// Rows affected as SQL Server reports them: -1 for a statement that changes no table's
@@ -100,6 +102,12 @@ namespace System.Data.SqlClient
             if (Connection.State != ConnectionState.Open) throw new InvalidOperationException("ExecuteNonQuery requires an open and available Connection.");
             SqliteCommand cmd = Connection.Sqlite.CreateCommand();
             cmd.CommandText = Translate(CommandText);
+            foreach (SqlParameter parameter in Parameters)
+            {
+                // As SqlClient does, a null value is a parameter not supplied; DBNull.Value is SQL's NULL.
+                if (parameter.Value == null) throw new InvalidOperationException("The parameterized query expects the parameter '" + parameter.ParameterName + "', which was not supplied.");
+                cmd.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value));
+            }
             return cmd;
         }
 
@@ -118,6 +126,23 @@ namespace System.Data.SqlClient
         public void Dispose()
         {
         }
+    }
+
+    /// <summary>A value handed to the command by name (@Name in its text).</summary>
+    public sealed class SqlParameter
+    {
+        public SqlParameter(string parameterName, object value)
+        {
+            ParameterName = parameterName;
+            Value = value;
+        }
+
+        public string ParameterName { get; set; }
+        public object Value { get; set; }
+    }
+
+    public sealed class SqlParameterCollection : List<SqlParameter>
+    {
     }
 
     public sealed class SqlDataAdapter : IDisposable

@@ -1,0 +1,66 @@
+using System.Data.SqlClient;
+
+namespace LORREVEX
+{
+    /// <summary>
+    /// Items, their purchases and their stock movements (Quantity rows); purchases and movements
+    /// refer to the item by RemoteId.
+    /// </summary>
+    public class DALItem
+    {
+        private DALUtility utility = new DALUtility();
+
+        public int SaveItem(SyncItem obj)
+        {
+            return utility.InsertRecord("Item", ItemValues(obj));
+        }
+
+        public bool UpdateItemByRemoteId(SyncItem obj)
+        {
+            return utility.UpdateRecordByRemoteId("Item", ItemValues(obj));
+        }
+
+        /// <summary>
+        /// ProductName is the item's Name; the reorder level is kept as a whole number.
+        /// </summary>
+        private SqlParameter[] ItemValues(SyncItem obj)
+        {
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@Name", obj.ProductName),
+                new SqlParameter("@ItemType", obj.ItemType),
+                new SqlParameter("@Barcode", obj.Barcode),
+                new SqlParameter("@PurchaseRate", obj.PurchaseRate),
+                new SqlParameter("@SalesRate", obj.SalesRate),
+                new SqlParameter("@Quantity", obj.Quantity),
+                new SqlParameter("@ReorderLevel", (int)obj.ReorderLevel),
+                new SqlParameter("@TaxId", obj.TaxId),
+                new SqlParameter("@Date", obj.Date));
+        }
+
+        public int SaveItemPurchase(SyncItemPurchase obj)
+        {
+            return utility.InsertRecord("Purchase", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@ItemId", obj.ItemId),
+                new SqlParameter("@Quantity", obj.Quantity),
+                new SqlParameter("@PurchasePrice", obj.PurchasePrice),
+                new SqlParameter("@SalesPrice", obj.SalesPrice),
+                new SqlParameter("@VendorId", obj.VendorId),
+                new SqlParameter("@PaymentTypeId", obj.PaymentTypeId),
+                new SqlParameter("@Amount", obj.Amount),
+                new SqlParameter("@Payment", obj.Payment),
+                new SqlParameter("@EntryType", obj.EntryType),
+                new SqlParameter("@WeightedAverage", obj.WeightedAverage),
+                new SqlParameter("@Date", obj.Date)));
+        }
+
+        public int SaveItemQty(SyncItemQuantity obj)
+        {
+            return utility.InsertRecord("Quantity", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@ItemId", obj.ItemId),
+                new SqlParameter("@EntryType", obj.EntryType),
+                new SqlParameter("@RefId", obj.RefId),
+                new SqlParameter("@Quantity", obj.Quantity),
+                new SqlParameter("@Date", obj.Date)));
+        }
+    }
+}

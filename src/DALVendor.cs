@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace LORREVEX
+{
+    /// <summary>
+    /// Vendors, their ledger (VendorTrans) and the expense classes that expenses are booked under.
+    /// A PURCHASE or EXPENSE adds its Amount to what is owed to the vendor, a PAYMENT takes off its
+    /// Payment.
+    /// </summary>
+    public class DALVendor
+    {
+        private DALUtility utility = new DALUtility();
+
+        /// <summary>
+        /// Active vendors whose name, phone or email holds the text; all of them without one.
+        /// </summary>
+        public DataSet GetVendor(string search = "")
+        {
+            return utility.GetActiveRecords("Vendor", search, "Name", "Phone", "Email");
+        }
+
+        /// <summary>
+        /// What is owed to the vendor: active PURCHASE and EXPENSE amounts less active PAYMENT
+        /// payments.
+        /// </summary>
+        public decimal GetVendorBalance(string vendorId)
+        {
+            DBHelper operation = new DBHelper();
+            DataSet ds = operation.getDataSet("SELECT COALESCE(SUM(CASE WHEN RefType IN ('PURCHASE', 'EXPENSE') THEN Amount WHEN RefType = 'PAYMENT' THEN -Payment ELSE 0 END), 0) AS Balance FROM VendorTrans WHERE VendorId = @VendorId AND Active = 1",
+                new SqlParameter("@VendorId", vendorId));
+            return Math.Round(Convert.ToDecimal(ds.Tables[0].Rows[0]["Balance"]), 2);
+        }
+
+        /// <summary>
+        /// The vendor's active ledger rows in date order.
+        /// </summary>
+        public DataSet GetVendorTransList(string vendorId)
+        {
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet("SELECT * FROM VendorTrans WHERE VendorId = @VendorId AND Active = 1 ORDER BY Date, Id", new SqlParameter("@VendorId", vendorId));
+        }
+
+        public int SaveVendor(SyncVendor obj)
+        {
+            return utility.InsertRecord("Vendor", VendorValues(obj));
+        }
+
+        public bool UpdateVendorByRemoteId(SyncVendor obj)
+        {
+            return utility.UpdateRecordByRemoteId("Vendor", VendorValues(obj));
+        }
+
+        private SqlParameter[] VendorValues(SyncVendor obj)
+        {
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@Name", obj.Name),
+                new SqlParameter("@Email", obj.Email),
+                new SqlParameter("@Phone", obj.Phone),
+                new SqlParameter("@Address", obj.Address),
+                new SqlParameter("@Date", obj.Date),
+                new SqlParameter("@IsCash", obj.IsCash));
+        }
+
+        public int SaveVendorTrans(SyncVendorTransactions obj)
+        {
+            return utility.InsertRecord("VendorTrans", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@VendorId", obj.VendorId),
+                new SqlParameter("@RefId", obj.RefId),
+                new SqlParameter("@RefType", obj.RefType),
+                new SqlParameter("@PaymentTypeId", obj.PaymentTypeId),
+                new SqlParameter("@SalesClassId", obj.SalesClassId),
+                new SqlParameter("@ExpenseClassId", obj.ExpenseClassId),
+                new SqlParameter("@Amount", obj.Amount),
+                new SqlParameter("@Payment", obj.Payment),
+                new SqlParameter("@Name", obj.Name),
+                new SqlParameter("@Description", obj.Description),
+                new SqlParameter("@Date", obj.Date)));
+        }
+
+        /// <summary>
+        /// Expense classes have no update: the sync only inserts and deletes them.
+        /// </summary>
+        public int SaveExpenseClass(SyncExpenseClass obj)
+        {
+            return utility.InsertRecord("ExpenseClass", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+                new SqlParameter("@Name", obj.Name),
+                new SqlParameter("@Description", obj.Description),
+                new SqlParameter("@Date", obj.Date)));
+        }
+    }
+}
