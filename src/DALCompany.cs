@@ -89,5 +89,31 @@ namespace LORREVEX
             DBHelper operation = new DBHelper();
             return operation.ExecuteNonQuery("UPDATE SalesPoint SET LastSyncDateFromServer = @Date", new SqlParameter("@Date", date));
         }
+
+        public bool UpdateLastSyncDateToServer(DateTime date)
+        {
+            DBHelper operation = new DBHelper();
+            return operation.ExecuteNonQuery("UPDATE SalesPoint SET LastSyncDateToServer = @Date", new SqlParameter("@Date", date));
+        }
+
+        /// <summary>
+        /// This device's printers, a row of Type and printer Name for each type chosen.
+        /// </summary>
+        public DataSet GetPrinterSettings()
+        {
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet("SELECT * FROM PrinterSettings");
+        }
+
+        /// <summary>
+        /// Keeps one row per type: the type's row gets the printer, or is added.
+        /// </summary>
+        public bool SavePrinterSetting(string type, string name)
+        {
+            DBHelper operation = new DBHelper();
+            if (operation.ExecuteNonQuery("UPDATE PrinterSettings SET Name = @Name, Date = @Date WHERE Type = @Type",
+                new SqlParameter("@Name", name), new SqlParameter("@Date", DateTime.Now), new SqlParameter("@Type", type))) return true;
+            return utility.InsertRecord("PrinterSettings", new SqlParameter("@Type", type), new SqlParameter("@Name", name), new SqlParameter("@Date", DateTime.Now)) > 0;
+        }
     }
 }

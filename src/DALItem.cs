@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.SqlClient;
 
 namespace LORREVEX
@@ -9,6 +10,27 @@ namespace LORREVEX
     public class DALItem
     {
         private DALUtility utility = new DALUtility();
+
+        /// <summary>
+        /// Active items whose name or barcode holds the text.
+        /// </summary>
+        public DataSet GetItem(string search = "")
+        {
+            return utility.GetActiveRecords("Item", search, "Name", "Barcode");
+        }
+
+        /// <summary>
+        /// Active purchases and adjustments, newest first, as their list shows them (the item's
+        /// and the vendor's names), those whose item, vendor or entry type holds the text.
+        /// </summary>
+        public DataSet GetPurchaseList(string search)
+        {
+            string query = "SELECT p.Id, p.RemoteId, p.Date, i.Name AS Item, p.EntryType AS Type, p.Quantity, p.PurchasePrice AS Price, p.Amount, v.Name AS Vendor FROM Purchase p LEFT JOIN Item i ON i.RemoteId = p.ItemId LEFT JOIN Vendor v ON v.RemoteId = p.VendorId ";
+            query += "WHERE p.Active = 1 AND (i.Name LIKE @Search OR v.Name LIKE @Search OR p.EntryType LIKE @Search) ORDER BY p.Date DESC, p.Id DESC";
+
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet(query, new SqlParameter("@Search", "%" + search + "%"));
+        }
 
         public int SaveItem(SyncItem obj)
         {

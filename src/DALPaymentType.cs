@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.SqlClient;
 
 namespace LORREVEX
@@ -8,6 +9,14 @@ namespace LORREVEX
     public class DALPaymentType
     {
         private DALUtility utility = new DALUtility();
+
+        /// <summary>
+        /// Active payment types whose name or description holds the text.
+        /// </summary>
+        public DataSet GetPaymentType(string search = "")
+        {
+            return utility.GetActiveRecords("PaymentType", search, "Name", "Description");
+        }
 
         public int SavePaymentType(SyncPaymentType obj)
         {

@@ -29,6 +29,17 @@ namespace LORREVEX
                 new SqlParameter("@Date", obj.Date)));
         }
 
+        /// <summary>
+        /// The next invoice number of a sales point: its prefix and one more than the number of
+        /// sales (and quotations) numbered with it, as SP-001-0001.
+        /// </summary>
+        public string NextInvoiceNo(string prefix)
+        {
+            DBHelper operation = new DBHelper();
+            int count = operation.GetScalar("SELECT COUNT(*) FROM Sales WHERE InvoiceNo LIKE @Prefix", new SqlParameter("@Prefix", prefix + "%"));
+            return prefix + (count + 1).ToString("0000");
+        }
+
         public int SaveSalesItem(SyncSalesItems obj)
         {
             return utility.InsertRecord("SalesItem",

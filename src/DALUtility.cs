@@ -80,6 +80,40 @@ namespace LORREVEX
         }
 
         /// <summary>
+        /// The row with this Id, for an edit form.
+        /// </summary>
+        public DataSet GetRecord(string table, int id)
+        {
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet("SELECT * FROM " + table + " WHERE Id = @Id", new SqlParameter("@Id", id));
+        }
+
+        /// <summary>
+        /// Adds a row made here to a table of names with a description (SalesClass, PaymentType,
+        /// ExpenseClass): new, active, for this store.
+        /// </summary>
+        public int SaveNameAndDescription(string table, string name, string description)
+        {
+            return InsertRecord(table, SyncedValues(null, UserSession.StoreId, "DESKTOP", 1, DateTime.Now, 1,
+                new SqlParameter("@Name", name),
+                new SqlParameter("@Description", description),
+                new SqlParameter("@Date", DateTime.Now)));
+        }
+
+        /// <summary>
+        /// Changes such a row's name and description here, marked edited for the upload.
+        /// </summary>
+        public bool UpdateNameAndDescription(string table, string remoteId, string name, string description)
+        {
+            return UpdateRecordByRemoteId(table,
+                new SqlParameter("@RemoteId", remoteId),
+                new SqlParameter("@Name", name),
+                new SqlParameter("@Description", description),
+                new SqlParameter("@ModifiedStatus", 2),
+                new SqlParameter("@ModifiedDate", DateTime.Now));
+        }
+
+        /// <summary>
         /// The RemoteId when a row of the table has it, "" when none has.
         /// </summary>
         public string GetRemoteId(string table, string remoteId)

@@ -42,6 +42,20 @@ namespace LORREVEX
             return operation.getDataSet("SELECT * FROM VendorTrans WHERE VendorId = @VendorId AND Active = 1 ORDER BY Date, Id", new SqlParameter("@VendorId", vendorId));
         }
 
+        /// <summary>
+        /// Active expenses (RefType EXPENSE), newest first, as their list shows them (the vendor's
+        /// and the expense class's names), those whose name, description, vendor or class holds
+        /// the text (all of them for an empty text, a nameless one too).
+        /// </summary>
+        public DataSet GetExpenseList(string search)
+        {
+            string query = "SELECT t.Id, t.RemoteId, t.Date, v.Name AS Vendor, c.Name AS [Expense Type], t.Name, t.Description, t.Amount FROM VendorTrans t LEFT JOIN Vendor v ON v.RemoteId = t.VendorId LEFT JOIN ExpenseClass c ON c.RemoteId = t.ExpenseClassId ";
+            query += "WHERE t.RefType = 'EXPENSE' AND t.Active = 1 AND (COALESCE(t.Name, '') LIKE @Search OR t.Description LIKE @Search OR v.Name LIKE @Search OR c.Name LIKE @Search) ORDER BY t.Date DESC, t.Id DESC";
+
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet(query, new SqlParameter("@Search", "%" + search + "%"));
+        }
+
         public int SaveVendor(SyncVendor obj)
         {
             return utility.InsertRecord("Vendor", VendorValues(obj));
