@@ -9,7 +9,9 @@ using System.Windows.Forms;
 using LORREVEX.commonservice;
 using LORREVEX.Model;
 using LORREVEX.Services;
+using Microsoft.VisualBasic.FileIO;
 using Newtonsoft.Json;
+using RestSharp;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
@@ -169,6 +171,76 @@ namespace LORREVEX
             ls.Add("MaxScore");
             ls.Add("UserId");
             return ls;
+        }
+
+        /// <summary>
+        /// "Upload" reads a CSV file of scores, whose first line names the columns, into a table
+        /// with the columns of GetheadValue() and hands it to the worker. "Published" sends the
+        /// stored scores of the row's assessment to the web service and shows its answer.
+        /// </summary>
+        private void kgAssessmentList_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.Column.Name == "Upload")
+            {
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = "CSV files (*.csv)|*.csv";
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    DataTable dt = new DataTable();
+                    foreach (string head in GetheadValue())
+                    {
+                        dt.Columns.Add(head);
+                    }
+                    using (TextFieldParser parser = new TextFieldParser(openFileDialog.FileName))
+                    {
+                        parser.SetDelimiters(",");
+                        parser.HasFieldsEnclosedInQuotes = true;
+                        // Values are taken by header name, so the file's column order is free and
+                        // its other columns are left out.
+                        string[] header = parser.ReadFields();
+                        while (!parser.EndOfData)
+                        {
+                            string[] fields = parser.ReadFields();
+                            DataRow row = dt.NewRow();
+                            for (int i = 0; i < header.Length && i < fields.Length; i++)
+                            {
+                                if (dt.Columns.Contains(header[i]))
+                                {
+                                    row[header[i]] = fields[i];
+                                }
+                            }
+                            dt.Rows.Add(row);
+                        }
+                    }
+                    backgroundWorker1.RunWorkerAsync(dt);
+                    radWaitingBar1.StartWaiting();
+                }
+            }
+            else if (e.Column.Name == "Published")
+            {
+                int assessmentId = Convert.ToInt32(e.Row.Cells["assessmentId"].Value);
+                string scores;
+                using (var db = new LiteDB.LiteDatabase("LORREVEXHospital.db"))
+                {
+                    var parameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter").Find(x => x.assessmentId == assessmentId);
+                    scores = JsonConvert.SerializeObject(parameters.Select(x => new { x.assessmentId, x.standardParameterId, x.ObtainScore, x.CreatedBy }).ToList());
+                }
+                var request = new RestRequest();
+                request.Method = Method.POST;
+                request.Resource = "/Hospital/PublishAssessmentScore";
+                request.AddParameter("application/json", scores, ParameterType.RequestBody);
+                // GetResponse sends nothing without the token of an online sign-in.
+                var response = ws.GetResponse(request);
+                if (response == null)
+                {
+                    MessageBox.Show("Sign in with an internet connection to publish the scores.", "LORREVEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    ResponseModel result = JsonConvert.DeserializeObject<ResponseModel>(response.Content, ju.ConfigureJSon());
+                    MessageBox.Show(result == null ? "Internet connection is required to publish the scores. Please check your internet connection." : result.ReturnMessage, "LORREVEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)

@@ -1,5 +1,6 @@
 // Stand-in for Telerik UI for WinForms, written on plain Windows Forms: a grid row and its cells,
 // wrapping the DataGridView row and cells that show them.
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -18,6 +19,14 @@ namespace Telerik.WinControls.UI
         }
 
         public GridViewCellInfoCollection Cells { get; private set; }
+
+        /// <summary>
+        /// The row's place among the grid's rows, from 0.
+        /// </summary>
+        public int Index
+        {
+            get { return Row.Index; }
+        }
     }
 
     /// <summary>
@@ -44,6 +53,7 @@ namespace Telerik.WinControls.UI
     public class GridViewCellInfo
     {
         internal DataGridViewCell Cell;
+        private GridViewCellStyle style;
 
         internal GridViewCellInfo(DataGridViewCell cell)
         {
@@ -54,6 +64,75 @@ namespace Telerik.WinControls.UI
         {
             get { return Cell.Value; }
             set { Cell.Value = value; }
+        }
+
+        public int RowIndex
+        {
+            get { return Cell.RowIndex; }
+        }
+
+        public GridViewCellStyle Style
+        {
+            get
+            {
+                if (style == null)
+                {
+                    style = new GridViewCellStyle(Cell);
+                }
+                return style;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The look of one cell: the cell is filled with BackColor while both CustomizeFill and
+    /// DrawFill are on.
+    /// </summary>
+    public class GridViewCellStyle
+    {
+        private DataGridViewCell cell;
+        private bool customizeFill;
+        private bool drawFill;
+        private Color backColor;
+
+        internal GridViewCellStyle(DataGridViewCell cell)
+        {
+            this.cell = cell;
+        }
+
+        public bool CustomizeFill
+        {
+            get { return customizeFill; }
+            set
+            {
+                customizeFill = value;
+                Apply();
+            }
+        }
+
+        public bool DrawFill
+        {
+            get { return drawFill; }
+            set
+            {
+                drawFill = value;
+                Apply();
+            }
+        }
+
+        public Color BackColor
+        {
+            get { return backColor; }
+            set
+            {
+                backColor = value;
+                Apply();
+            }
+        }
+
+        private void Apply()
+        {
+            cell.Style.BackColor = customizeFill && drawFill ? backColor : Color.Empty;
         }
     }
 }

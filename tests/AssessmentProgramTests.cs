@@ -1,0 +1,166 @@
+using System;
+using System.ComponentModel;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AssessmentApi;
+using LiteDB;
+using LORREVEX.Model;
+using LORREVEX.Services;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace LORREVEX.Tests
+{
+    /// <summary>
+    /// The assessment program's jobs after sign-in: Main's pull, Assessment's upload and
+    /// FillAssessment's scoring, each through the form's own handlers.
+    /// </summary>
+    public class AssessmentProgramTests
+    {
+        public AssessmentProgramTests()
+        {
+            Information.AccessToken = null;
+            Information.UserId = 0;
+            Information.UserName = null;
+        }
+
+        private static object Invoke(object form, string handler, params object[] args)
+        {
+            return form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static HospitalStandardsParameter Parameter(int assessmentId, int id)
+        {
+            using (var db = new LiteDatabase("LORREVEXHospital.db"))
+            {
+                return db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter").FindOne(x => x.assessmentId == assessmentId && x.standardParameterId == id);
+            }
+        }
+
+        [Fact]
+        public void MainPullReplacesTheLocalCollectionsWithTheSignedInUsersRows()
+        {
+            using (new WorkingDirectory())
+            using (new AssessmentApiServer(ConfigurationManager.AppSettings["WebApiUri"].Replace("/api", "/")))
+            {
+                ReportData.Write();
+                Assert.True(new UserService().ValidateUser("asha", "asha@123").IsSuccess);
+                using (Main main = new Main())
+                {
+                    Invoke(main, "backgroundWorker1_DoWork", main, new DoWorkEventArgs(null));
+                }
+
+                using (var db = new LiteDatabase("LORREVEXHospital.db"))
+                {
+                    Assert.Equal(new[] { "1 City General Hospital", "2 St. Mary Hospital" }, db.GetCollection<Assessments>("Assessments").FindAll().Select(x => x.assessmentId + " " + x.HospitalName).OrderBy(x => x));
+                    Assert.Equal(new[] { "1 Asha Menon", "1 Ravi Kumar", "2 Asha Menon" }, db.GetCollection<AssessmentsDetails>("AssessmentsDetails").FindAll().Select(x => x.assessmentId + " " + x.FullName).OrderBy(x => x));
+                    var parameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter").FindAll().ToList();
+                    Assert.Equal(52, parameters.Count);
+                    Assert.DoesNotContain(parameters, x => x.Standards.StartsWith("Standard "));
+                }
+            }
+        }
+
+        [Fact]
+        public void AssessmentUploadSetsTheTablesScoresAndNullOrDashClearsOne()
+        {
+            using (new WorkingDirectory())
+            {
+                ReportData.Write();
+                using (Assessment assessment = new Assessment(null))
+                {
+                    // The table as the Upload command builds it from a file.
+                    DataTable dt = new DataTable();
+                    foreach (string head in assessment.GetheadValue())
+                    {
+                        dt.Columns.Add(head);
+                    }
+                    foreach (var score in new[] { new[] { "111", "2" }, new[] { "112", "null" }, new[] { "121", "-" } })
+                    {
+                        DataRow row = dt.NewRow();
+                        row["StandardParameterId"] = score[0];
+                        row["StandardParameterSectionId"] = score[0];
+                        row["AssessmentId"] = "1";
+                        row["HasScore"] = "True";
+                        row["ObtainScore"] = score[1];
+                        row["UserId"] = "7";
+                        dt.Rows.Add(row);
+                    }
+
+                    Invoke(assessment, "backgroundWorker1_DoWork", assessment, new DoWorkEventArgs(dt));
+                }
+
+                Assert.Equal(new object[] { 2, 7 }, new object[] { Parameter(1, 111).ObtainScore, Parameter(1, 111).CreatedBy });
+                Assert.Null(Parameter(1, 112).ObtainScore);
+                Assert.Null(Parameter(1, 121).ObtainScore);
+                // Rows the file does not name keep their score.
+                Assert.Equal(6, Parameter(1, 11).ObtainScore);
+                Assert.Equal(8, Parameter(2, 11).ObtainScore);
+            }
+        }
+
+        [Fact]
+        public void FillAssessmentScoreClickCyclesTheScoreAndRecomputesTheParent()
+        {
+            using (new WorkingDirectory())
+            {
+                ReportData.Write();
+                using (var db = new LiteDatabase("LORREVEXHospital.db"))
+                {
+                    // 1.1.1 may score up to 2.
+                    var parameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter");
+                    HospitalStandardsParameter leaf = parameters.FindOne(x => x.assessmentId == 1 && x.standardParameterId == 111);
+                    leaf.MaxScore = 2;
+                    parameters.Update(leaf);
+                }
+                Information.UserId = 5;
+                using (FillAssessment view = new FillAssessment(1))
+                {
+                    view.Show();
+                    RadGridView grid = (RadGridView)view.Controls.Find("rgParameter", true).Single();
+                    Func<int, GridViewRowInfo> row = id => grid.Rows.Single(x => (int)x.Cells["standardParameterId"].Value == id);
+                    Action<int> open = id =>
+                    {
+                        grid.CurrentRow = row(id);
+                        Invoke(view, "rgParameter_DoubleClick", grid, EventArgs.Empty);
+                    };
+                    Func<int, string> score = id =>
+                    {
+                        grid.CurrentRow = row(id);
+                        Invoke(view, "rgParameter_CellClick", grid, new GridViewCellEventArgs(grid.CurrentRow, grid.MasterTemplate.Columns["ObtainScore"]));
+                        BackgroundWorker worker = Field<BackgroundWorker>(view, "backgroundWorker1");
+                        while (worker.IsBusy)
+                        {
+                            Application.DoEvents();
+                        }
+                        return string.Join(" ", grid.Rows.Select(x => x.Cells["ObtainScore"].Value));
+                    };
+                    Assert.Equal(new object[] { 11, 12, 21, 22 }, grid.Rows.Select(x => x.Cells["standardParameterId"].Value));
+
+                    // 1.1 ("None") is the sum of its items; 1.1.1 goes 0, 1, 2 and back to 0.
+                    open(11);
+                    Assert.Equal(new object[] { 11, 111, 112, 113 }, grid.Rows.Select(x => x.Cells["standardParameterId"].Value));
+                    Assert.Equal("2 1 1 ", score(111));
+                    Assert.Equal("3 2 1 ", score(111));
+                    Assert.Equal("1 0 1 ", score(111));
+                    Assert.Equal(111, grid.CurrentRow.Cells["standardParameterId"].Value);
+                    Assert.Equal(5, Parameter(1, 111).CreatedBy);
+
+                    // 1.2 (an Annex) is banded from the share of its items scored: 1 of 1 gives 3.
+                    Invoke(view, "btnback_Click", null, EventArgs.Empty);
+                    open(12);
+                    Assert.Equal("3 1", score(121));
+                    Assert.Equal("0 0", score(121));
+                }
+            }
+        }
+    }
+}
