@@ -231,6 +231,8 @@ namespace LORREVEX
                     // request or parsing throws, this collection keeps its old rows. Collections
                     // replaced in earlier blocks stay replaced.
                     var hospitalMaster = JsonConvert.DeserializeObject<List<LORREVEX.Model.Assessments>>(ws.GetResponse(request).Content, ju.ConfigureJSon());
+                    // A request that fails gives an empty body, which gives no list: the pull stops here.
+                    if (hospitalMaster == null) throw new InvalidOperationException("No assessments were received.");
                     var objHospital = db.GetCollection<LORREVEX.Model.Assessments>("Assessments");
                     // The collection is emptied before the bulk insert, so after a sync it holds
                     // exactly what the service returned, with no merge of older local rows.
@@ -245,6 +247,7 @@ namespace LORREVEX
                     request.AddParameter("userId", Information.UserId);
 
                     var hospitalAssessment = JsonConvert.DeserializeObject<List<LORREVEX.Model.AssessmentsDetails>>(ws.GetResponse(request).Content, ju.ConfigureJSon());
+                    if (hospitalAssessment == null) throw new InvalidOperationException("No assessment details were received.");
                     var objAssessment = db.GetCollection<LORREVEX.Model.AssessmentsDetails>("AssessmentsDetails");
                     objAssessment.DeleteAll();
                     objAssessment.InsertBulk(hospitalAssessment);
@@ -257,6 +260,7 @@ namespace LORREVEX
                     request.AddParameter("userId", Information.UserId);
 
                     var hospitalParameter = JsonConvert.DeserializeObject<List<LORREVEX.Model.HospitalStandardsParameter>>(ws.GetResponse(request).Content, ju.ConfigureJSon());
+                    if (hospitalParameter == null) throw new InvalidOperationException("No standard parameters were received.");
                     var objParameter = db.GetCollection<LORREVEX.Model.HospitalStandardsParameter>("HospitalStandardsParameter");
                     objParameter.DeleteAll();
                     objParameter.InsertBulk(hospitalParameter);

@@ -46,26 +46,33 @@ namespace LORREVEX.Tests
         }
 
         [Fact]
-        public void MainPullReplacesTheLocalCollectionsWithTheSignedInUsersRows()
+        public void MainPullReplacesTheLocalCollectionsWithTheSignedInUsersRowsAndAFailedPullKeepsThem()
         {
             using (new WorkingDirectory())
-            using (new AssessmentApiServer(ConfigurationManager.AppSettings["WebApiUri"].Replace("/api", "/")))
+            using (Main main = new Main())
             {
                 ReportData.Write();
-                Assert.True(new UserService().ValidateUser("asha", "asha@123").IsSuccess);
-                using (Main main = new Main())
+                Func<string> local = () =>
                 {
+                    using (var db = new LiteDatabase("LORREVEXHospital.db"))
+                    {
+                        return string.Join(", ", db.GetCollection<Assessments>("Assessments").FindAll().Select(x => x.assessmentId + " " + x.HospitalName).OrderBy(x => x))
+                            + " / " + string.Join(", ", db.GetCollection<AssessmentsDetails>("AssessmentsDetails").FindAll().Select(x => x.assessmentId + " " + x.FullName).OrderBy(x => x))
+                            + " / " + db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter").Count();
+                    }
+                };
+                using (new AssessmentApiServer(ConfigurationManager.AppSettings["WebApiUri"].Replace("/api", "/")))
+                {
+                    Assert.True(new UserService().ValidateUser("asha", "asha@123").IsSuccess);
                     Invoke(main, "backgroundWorker1_DoWork", main, new DoWorkEventArgs(null));
                 }
+                // Her two assessments, their assessors and their 52 parameters, and nothing of before.
+                string pulled = "1 City General Hospital, 2 St. Mary Hospital / 1 Asha Menon, 1 Ravi Kumar, 2 Asha Menon / 52";
+                Assert.Equal(pulled, local());
 
-                using (var db = new LiteDatabase("LORREVEXHospital.db"))
-                {
-                    Assert.Equal(new[] { "1 City General Hospital", "2 St. Mary Hospital" }, db.GetCollection<Assessments>("Assessments").FindAll().Select(x => x.assessmentId + " " + x.HospitalName).OrderBy(x => x));
-                    Assert.Equal(new[] { "1 Asha Menon", "1 Ravi Kumar", "2 Asha Menon" }, db.GetCollection<AssessmentsDetails>("AssessmentsDetails").FindAll().Select(x => x.assessmentId + " " + x.FullName).OrderBy(x => x));
-                    var parameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter").FindAll().ToList();
-                    Assert.Equal(52, parameters.Count);
-                    Assert.DoesNotContain(parameters, x => x.Standards.StartsWith("Standard "));
-                }
+                // The server is gone, the token is not: the request fails and nothing is replaced.
+                Assert.Throws<TargetInvocationException>(() => Invoke(main, "backgroundWorker1_DoWork", main, new DoWorkEventArgs(null)));
+                Assert.Equal(pulled, local());
             }
         }
 
