@@ -20,6 +20,29 @@ namespace LORREVEX
         }
 
         /// <summary>
+        /// Active items as their list shows them, with their stock: the sum of their active
+        /// movements (Quantity rows: purchases, adjustments and sales).
+        /// </summary>
+        public DataSet GetItemList(string search)
+        {
+            string query = "SELECT i.Id, i.RemoteId, i.Name, i.Barcode, i.PurchaseRate AS [Purchase Rate], i.SalesRate AS [Sales Rate], i.ReorderLevel AS [Reorder Level], ";
+            query += "(SELECT COALESCE(SUM(q.Quantity), 0) FROM Quantity q WHERE q.ItemId = i.RemoteId AND q.Active = 1) AS Stock ";
+            query += "FROM Item i WHERE i.Active = 1 AND (i.Name LIKE @Search OR COALESCE(i.Barcode, '') LIKE @Search) ORDER BY i.Name";
+
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet(query, new SqlParameter("@Search", "%" + search + "%"));
+        }
+
+        /// <summary>
+        /// Adds an item made here (no remoteId) or changes the one with that RemoteId.
+        /// </summary>
+        public bool SaveItemDetails(string remoteId, string name, string barcode, decimal purchaseRate, decimal salesRate, int reorderLevel)
+        {
+            return utility.SaveHere("Item", remoteId, new SqlParameter("@Name", name), new SqlParameter("@Barcode", barcode),
+                new SqlParameter("@PurchaseRate", purchaseRate), new SqlParameter("@SalesRate", salesRate), new SqlParameter("@ReorderLevel", reorderLevel));
+        }
+
+        /// <summary>
         /// Active purchases and adjustments, newest first, as their list shows them (the item's
         /// and the vendor's names), those whose item, vendor or entry type holds the text.
         /// </summary>

@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.Data.SqlClient;
 
 namespace LORREVEX
@@ -27,6 +29,32 @@ namespace LORREVEX
                 new SqlParameter("@OnHold", obj.OnHold),
                 new SqlParameter("@IsLoyaltyApplied", obj.IsLoyaltyApplied),
                 new SqlParameter("@Date", obj.Date)));
+        }
+
+        /// <summary>
+        /// Active sales and quotations (Type), newest first, with the customer's name, those whose
+        /// invoice number or customer holds the text.
+        /// </summary>
+        public DataSet GetSalesList(string search)
+        {
+            string query = "SELECT s.Id, s.RemoteId, s.Date, s.InvoiceNo AS [Invoice No], c.Name AS Customer, CASE WHEN s.OnHold = 1 THEN 'Quotation' ELSE 'Sale' END AS Type, s.TotalAmount AS Total, s.PaidAmount AS Paid ";
+            query += "FROM Sales s LEFT JOIN Customer c ON c.RemoteId = s.CustomerId WHERE s.Active = 1 AND (COALESCE(s.InvoiceNo, '') LIKE @Search OR c.Name LIKE @Search) ORDER BY s.Date DESC, s.Id DESC";
+
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet(query, new SqlParameter("@Search", "%" + search + "%"));
+        }
+
+        /// <summary>
+        /// Marks the sale deleted with what it wrote: its lines, its stock movements and its
+        /// customer ledger rows, so stock and balance are as before it.
+        /// </summary>
+        public void DeleteSales(int id)
+        {
+            string remoteId = Convert.ToString(utility.GetRecord("Sales", id).Tables[0].Rows[0]["RemoteId"]);
+            utility.DeleteRecord("Sales", id, remoteId);
+            utility.DeleteRecordsOf("SalesItem", "SalesId", remoteId);
+            utility.DeleteRecordsOf("Quantity", "RefId", remoteId);
+            utility.DeleteRecordsOf("CustomerTrans", "RefId", remoteId);
         }
 
         /// <summary>

@@ -89,28 +89,29 @@ namespace LORREVEX
         }
 
         /// <summary>
-        /// Adds a row made here to a table of names with a description (SalesClass, PaymentType,
-        /// ExpenseClass): new, active, for this store.
+        /// Adds a row made here when there is no remoteId: new, active, for this store, dated now.
+        /// Else sets the given columns of the row with that RemoteId, marked edited for the upload.
         /// </summary>
-        public int SaveNameAndDescription(string table, string name, string description)
+        public bool SaveHere(string table, string remoteId, params SqlParameter[] values)
         {
-            return InsertRecord(table, SyncedValues(null, UserSession.StoreId, "DESKTOP", 1, DateTime.Now, 1,
-                new SqlParameter("@Name", name),
-                new SqlParameter("@Description", description),
-                new SqlParameter("@Date", DateTime.Now)));
+            if (remoteId == null) return InsertRecord(table, SyncedValues(null, UserSession.StoreId, "DESKTOP", 1, DateTime.Now, 1, values.Concat(new[] { new SqlParameter("@Date", DateTime.Now) }).ToArray())) > 0;
+            return UpdateRecordByRemoteId(table, values.Concat(new[] { new SqlParameter("@RemoteId", remoteId), new SqlParameter("@ModifiedStatus", 2), new SqlParameter("@ModifiedDate", DateTime.Now) }).ToArray());
         }
 
         /// <summary>
-        /// Changes such a row's name and description here, marked edited for the upload.
+        /// A row of a table of names with a description (SalesClass, PaymentType, ExpenseClass).
         /// </summary>
-        public bool UpdateNameAndDescription(string table, string remoteId, string name, string description)
+        public bool SaveNameAndDescription(string table, string remoteId, string name, string description)
         {
-            return UpdateRecordByRemoteId(table,
-                new SqlParameter("@RemoteId", remoteId),
-                new SqlParameter("@Name", name),
-                new SqlParameter("@Description", description),
-                new SqlParameter("@ModifiedStatus", 2),
-                new SqlParameter("@ModifiedDate", DateTime.Now));
+            return SaveHere(table, remoteId, new SqlParameter("@Name", name), new SqlParameter("@Description", description));
+        }
+
+        /// <summary>
+        /// A row of a table of people (Customer, Vendor).
+        /// </summary>
+        public bool SaveContact(string table, string remoteId, string name, string phone, string email, string address)
+        {
+            return SaveHere(table, remoteId, new SqlParameter("@Name", name), new SqlParameter("@Phone", phone), new SqlParameter("@Email", email), new SqlParameter("@Address", address));
         }
 
         /// <summary>
@@ -142,6 +143,17 @@ namespace LORREVEX
             DBHelper operation = new DBHelper();
             return operation.ExecuteNonQuery("UPDATE " + table + " SET Active = 0, ModifiedStatus = 3, ModifiedDate = @ModifiedDate WHERE Id = @Id OR RemoteId = @RemoteId",
                 new SqlParameter("@ModifiedDate", DateTime.Now), new SqlParameter("@Id", id), new SqlParameter("@RemoteId", remoteId));
+        }
+
+        /// <summary>
+        /// Marks deleted here the rows that refer to a row by its RemoteId in the column, as the
+        /// lines and ledger rows of a sale.
+        /// </summary>
+        public bool DeleteRecordsOf(string table, string column, string remoteId)
+        {
+            DBHelper operation = new DBHelper();
+            return operation.ExecuteNonQuery("UPDATE " + table + " SET Active = 0, ModifiedStatus = 3, ModifiedDate = @ModifiedDate WHERE " + column + " = @RemoteId",
+                new SqlParameter("@ModifiedDate", DateTime.Now), new SqlParameter("@RemoteId", remoteId));
         }
 
         /// <summary>

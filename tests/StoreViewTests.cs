@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LORREVEX.StoreSync;
 using Xunit;
+using static LORREVEX.Tests.StoreForms;
 
 namespace LORREVEX.Tests
 {
@@ -15,83 +15,17 @@ namespace LORREVEX.Tests
     public class StoreViewTests
     {
         /// <summary>
-        /// A new database on the master sales point SP-001 of store 7, with admin (user 1) signed
-        /// in, two customers, two payment types and two items.
-        /// </summary>
-        private static void Seed()
-        {
-            new Database().CreateDBObjects();
-            new DALCompany().SaveSalesPoint(new SalesPoint { StoreId = 7, SalesPointCode = "SP-001", Name = "Front Counter", DeviceId = "DEVICE-FRONT-COUNTER", Status = "MASTER", ActiveStatus = 1 });
-            new DALUser().SaveUser(new SyncUser { Id = 1, RemoteId = "U-1", StoreId = 7, UserName = "admin", Admin = 1, Active = "1" });
-            new DALUser().SaveUser(new SyncUser { Id = 2, RemoteId = "U-2", StoreId = 7, UserName = "clerk", Admin = 0, Active = "1" });
-            UserSession.UserId = 1;
-            UserSession.StoreId = 7;
-            new DALCustomer().SaveCustomer(new SyncCustomer { RemoteId = "C-1", Name = "Maya", ModifiedStatus = 0, Active = "1" });
-            new DALCustomer().SaveCustomer(new SyncCustomer { RemoteId = "C-2", Name = "Tom", ModifiedStatus = 0, Active = "1" });
-            new DALPaymentType().SavePaymentType(new SyncPaymentType { RemoteId = "P-1", Name = "Cash", ModifiedStatus = 0, Active = "1" });
-            new DALPaymentType().SavePaymentType(new SyncPaymentType { RemoteId = "P-2", Name = "Card", ModifiedStatus = 0, Active = "1" });
-            new DALItem().SaveItem(new SyncItem { RemoteId = "I-1", ProductName = "Rice", SalesRate = 10m, ModifiedStatus = 0, Active = "1" });
-            new DALItem().SaveItem(new SyncItem { RemoteId = "I-2", ProductName = "Pen", SalesRate = 0.5m, ModifiedStatus = 0, Active = "1" });
-        }
-
-        private static T Find<T>(Form view, string name) where T : Control
-        {
-            return (T)view.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>
-        /// Raises a control's event as the user's action does (On + the event's name).
-        /// </summary>
-        private static void Raise(Control control, string eventName, EventArgs e)
-        {
-            control.GetType().GetMethod("On" + eventName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
-        }
-
-        private static void Type(Form view, string name, string text)
-        {
-            TextBox box = Find<TextBox>(view, name);
-            box.Text = text;
-            Raise(box, "KeyUp", new KeyEventArgs(Keys.A));
-        }
-
-        private static void Click(Form view, string name)
-        {
-            Raise(Find<Button>(view, name), "Click", EventArgs.Empty);
-        }
-
-        private static void ClickCell(Form view, string grid, string column, int row)
-        {
-            DataGridView gridView = Find<DataGridView>(view, grid);
-            Raise(gridView, "CellClick", new DataGridViewCellEventArgs(gridView.Columns[column].Index, row));
-        }
-
-        private static string[] Column(Form view, string grid, string column)
-        {
-            return Find<DataGridView>(view, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        /// <summary>
         /// Fills in and saves the next name-and-description dialog once the click that follows
         /// opens it.
         /// </summary>
         private static void AnswerDialog(string name, string description)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Answer<FrmAddNamedRecord>(dialog =>
             {
-                FrmAddNamedRecord dialog = Application.OpenForms.OfType<FrmAddNamedRecord>().FirstOrDefault();
-                if (dialog == null) return;
-                timer.Stop();
                 Find<TextBox>(dialog, "InName").Text = name;
                 Find<TextBox>(dialog, "InDescription").Text = description;
                 Click(dialog, "BtnSave");
-            };
-            timer.Start();
-        }
-
-        private static DataTable Rows(string query)
-        {
-            return new DBHelper().getDataSet(query).Tables[0];
+            });
         }
 
         [Fact]
