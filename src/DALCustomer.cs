@@ -68,7 +68,7 @@ namespace LORREVEX
         /// </summary>
         private SqlParameter[] CustomerValues(SyncCustomer obj)
         {
-            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@Name", obj.Name),
                 new SqlParameter("@Email", obj.Email),
                 new SqlParameter("@Phone", obj.Phone),
@@ -79,9 +79,13 @@ namespace LORREVEX
                 new SqlParameter("@IsCash", obj.IsCash));
         }
 
-        public int SaveCustomerTrans(SyncCustomerTransactions obj)
+        /// <summary>
+        /// A row made on this device keeps its ModifiedStatus for the upload; one from the server
+        /// is stored as in step with it (0).
+        /// </summary>
+        public int SaveCustomerTrans(SyncCustomerTransactions obj, bool madeHere = false)
         {
-            return utility.InsertRecord("CustomerTrans", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("CustomerTrans", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, madeHere ? obj.ModifiedStatus : 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@CustomerId", obj.CustomerId),
                 new SqlParameter("@RefId", obj.RefId),
                 new SqlParameter("@RefType", obj.RefType),

@@ -70,7 +70,7 @@ namespace LORREVEX
         /// </summary>
         private SqlParameter[] ItemValues(SyncItem obj)
         {
-            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@Name", obj.ProductName),
                 new SqlParameter("@ItemType", obj.ItemType),
                 new SqlParameter("@Barcode", obj.Barcode),
@@ -82,9 +82,13 @@ namespace LORREVEX
                 new SqlParameter("@Date", obj.Date));
         }
 
-        public int SaveItemPurchase(SyncItemPurchase obj)
+        /// <summary>
+        /// A row made on this device keeps its ModifiedStatus for the upload; one from the server
+        /// is stored as in step with it (0), as are the movements below.
+        /// </summary>
+        public int SaveItemPurchase(SyncItemPurchase obj, bool madeHere = false)
         {
-            return utility.InsertRecord("Purchase", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("Purchase", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, madeHere ? obj.ModifiedStatus : 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@ItemId", obj.ItemId),
                 new SqlParameter("@Quantity", obj.Quantity),
                 new SqlParameter("@PurchasePrice", obj.PurchasePrice),
@@ -98,9 +102,9 @@ namespace LORREVEX
                 new SqlParameter("@Date", obj.Date)));
         }
 
-        public int SaveItemQty(SyncItemQuantity obj)
+        public int SaveItemQty(SyncItemQuantity obj, bool madeHere = false)
         {
-            return utility.InsertRecord("Quantity", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("Quantity", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, madeHere ? obj.ModifiedStatus : 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@ItemId", obj.ItemId),
                 new SqlParameter("@EntryType", obj.EntryType),
                 new SqlParameter("@RefId", obj.RefId),

@@ -30,7 +30,7 @@ namespace LORREVEX
 
         private SqlParameter[] PaymentTypeValues(SyncPaymentType obj)
         {
-            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@Name", obj.Name),
                 new SqlParameter("@Description", obj.Description),
                 new SqlParameter("@Date", obj.Date),

@@ -11,9 +11,13 @@ namespace LORREVEX
     {
         private DALUtility utility = new DALUtility();
 
-        public int SaveSales(SyncSales obj)
+        /// <summary>
+        /// A sale or line made on this device keeps its ModifiedStatus for the upload; one from the
+        /// server is stored as in step with it (0).
+        /// </summary>
+        public int SaveSales(SyncSales obj, bool madeHere = false)
         {
-            return utility.InsertRecord("Sales", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("Sales", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, madeHere ? obj.ModifiedStatus : 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@UserId", obj.UserId),
                 new SqlParameter("@SalesClassId", obj.SalesClassId),
                 new SqlParameter("@CustomerId", obj.CustomerId),
@@ -68,7 +72,7 @@ namespace LORREVEX
             return prefix + (count + 1).ToString("0000");
         }
 
-        public int SaveSalesItem(SyncSalesItems obj)
+        public int SaveSalesItem(SyncSalesItems obj, bool madeHere = false)
         {
             return utility.InsertRecord("SalesItem",
                 new SqlParameter("@RemoteId", obj.RemoteId),
@@ -82,7 +86,7 @@ namespace LORREVEX
                 new SqlParameter("@Tax", obj.Tax),
                 new SqlParameter("@TotalAmount", obj.TotalAmount),
                 new SqlParameter("@Date", obj.Date),
-                new SqlParameter("@ModifiedStatus", obj.ModifiedStatus),
+                new SqlParameter("@ModifiedStatus", madeHere ? obj.ModifiedStatus : 0),
                 new SqlParameter("@ModifiedDate", obj.ModifiedDate),
                 new SqlParameter("@Active", obj.Active));
         }

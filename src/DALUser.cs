@@ -45,7 +45,7 @@ namespace LORREVEX
 
         private SqlParameter[] UserValues(SyncUser obj)
         {
-            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@UserId", obj.Id),
                 new SqlParameter("@FirstName", obj.FirstName),
                 new SqlParameter("@LastName", obj.LastName),

@@ -8,8 +8,9 @@ namespace LORREVEX
 {
     /// <summary>
     /// Record work shared by the data layer. Every synced table has RemoteId, ModifiedStatus (1
-    /// new, 2 edited, 3 deleted), ModifiedDate and Active; table names here come from the code,
-    /// values always go as parameters.
+    /// new, 2 edited, 3 deleted here; 0 in step with the server, as every row a download writes
+    /// is stored), ModifiedDate and Active; table names here come from the code, values always go
+    /// as parameters.
     /// </summary>
     public class DALUtility
     {

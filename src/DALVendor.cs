@@ -43,6 +43,18 @@ namespace LORREVEX
         }
 
         /// <summary>
+        /// The ledger rows whose type or payment type holds the text.
+        /// </summary>
+        public DataSet GetVendorTransSearch(string vendorId, string search)
+        {
+            string query = "SELECT t.* FROM VendorTrans t LEFT JOIN PaymentType p ON p.RemoteId = t.PaymentTypeId ";
+            query += "WHERE t.VendorId = @VendorId AND t.Active = 1 AND (t.RefType LIKE @Search OR p.Name LIKE @Search) ORDER BY t.Date, t.Id";
+
+            DBHelper operation = new DBHelper();
+            return operation.getDataSet(query, new SqlParameter("@VendorId", vendorId), new SqlParameter("@Search", "%" + search + "%"));
+        }
+
+        /// <summary>
         /// Active expenses (RefType EXPENSE), newest first, as their list shows them (the vendor's
         /// and the expense class's names), those whose name, description, vendor or class holds
         /// the text (all of them for an empty text, a nameless one too).
@@ -68,7 +80,7 @@ namespace LORREVEX
 
         private SqlParameter[] VendorValues(SyncVendor obj)
         {
-            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@Name", obj.Name),
                 new SqlParameter("@Email", obj.Email),
                 new SqlParameter("@Phone", obj.Phone),
@@ -77,9 +89,13 @@ namespace LORREVEX
                 new SqlParameter("@IsCash", obj.IsCash));
         }
 
-        public int SaveVendorTrans(SyncVendorTransactions obj)
+        /// <summary>
+        /// A row made on this device keeps its ModifiedStatus for the upload; one from the server
+        /// is stored as in step with it (0).
+        /// </summary>
+        public int SaveVendorTrans(SyncVendorTransactions obj, bool madeHere = false)
         {
-            return utility.InsertRecord("VendorTrans", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("VendorTrans", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, madeHere ? obj.ModifiedStatus : 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@VendorId", obj.VendorId),
                 new SqlParameter("@RefId", obj.RefId),
                 new SqlParameter("@RefType", obj.RefType),
@@ -98,7 +114,7 @@ namespace LORREVEX
         /// </summary>
         public int SaveExpenseClass(SyncExpenseClass obj)
         {
-            return utility.InsertRecord("ExpenseClass", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, obj.ModifiedStatus, obj.ModifiedDate, obj.Active,
+            return utility.InsertRecord("ExpenseClass", DALUtility.SyncedValues(obj.RemoteId, obj.StoreId, obj.EntryPoint, 0, obj.ModifiedDate, obj.Active,
                 new SqlParameter("@Name", obj.Name),
                 new SqlParameter("@Description", obj.Description),
                 new SqlParameter("@Date", obj.Date)));

@@ -18,7 +18,7 @@ namespace LORREVEX
         protected override void SavePayment(string paymentTypeId, decimal amount)
         {
             DALCustomer dal = new DALCustomer();
-            dal.SaveCustomerTrans(new SyncCustomerTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", CustomerId = customerId, RefType = "RECEIPT", PaymentTypeId = paymentTypeId, Payment = amount, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 });
+            dal.SaveCustomerTrans(new SyncCustomerTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", CustomerId = customerId, RefType = "RECEIPT", PaymentTypeId = paymentTypeId, Payment = amount, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 }, madeHere: true);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace LORREVEX
                 ModifiedStatus = 1,
                 ModifiedDate = DateTime.Now,
                 Active = "1"
-            });
+            }, madeHere: true);
 
             lblSaved.Text = "Expense saved";
             InName.Text = "";

@@ -24,7 +24,7 @@ namespace LORREVEX
         protected override void SavePayment(string paymentTypeId, decimal amount)
         {
             DALVendor dal = new DALVendor();
-            dal.SaveVendorTrans(new SyncVendorTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", VendorId = vendorId, RefId = refId, RefType = "PAYMENT", PaymentTypeId = paymentTypeId, Payment = (double)amount, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = "1" });
+            dal.SaveVendorTrans(new SyncVendorTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", VendorId = vendorId, RefId = refId, RefType = "PAYMENT", PaymentTypeId = paymentTypeId, Payment = (double)amount, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = "1" }, madeHere: true);
         }
     }
 }

@@ -81,13 +81,13 @@ namespace LORREVEX
                 Active = 1
             };
             DALItem dalItem = new DALItem();
-            dalItem.SaveItemPurchase(purchase);
-            dalItem.SaveItemQty(new SyncItemQuantity { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", ItemId = purchase.ItemId, EntryType = entryType, RefId = purchase.RemoteId, Quantity = quantity, Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 });
+            dalItem.SaveItemPurchase(purchase, madeHere: true);
+            dalItem.SaveItemQty(new SyncItemQuantity { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", ItemId = purchase.ItemId, EntryType = entryType, RefId = purchase.RemoteId, Quantity = quantity, Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 }, madeHere: true);
 
             if (entryType == "PURCHASE" && purchase.VendorId != null)
             {
                 DALVendor dalVendor = new DALVendor();
-                dalVendor.SaveVendorTrans(new SyncVendorTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", VendorId = purchase.VendorId, RefId = purchase.RemoteId, RefType = "PURCHASE", Amount = purchase.Amount, Name = Convert.ToString(item["Name"]), Description = quantity + " x " + item["Name"], Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = "1" });
+                dalVendor.SaveVendorTrans(new SyncVendorTransactions { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", VendorId = purchase.VendorId, RefId = purchase.RemoteId, RefType = "PURCHASE", Amount = purchase.Amount, Name = Convert.ToString(item["Name"]), Description = quantity + " x " + item["Name"], Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = "1" }, madeHere: true);
             }
 
             FillGrid();

@@ -119,25 +119,25 @@ namespace LORREVEX
                 ModifiedDate = now,
                 Active = 1
             };
-            dalSales.SaveSales(sale);
+            dalSales.SaveSales(sale, madeHere: true);
 
             DALItem dalItem = new DALItem();
             foreach (DataRow line in lines.Rows)
             {
                 int quantity = (int)line["Quantity"];
                 string itemId = Convert.ToString(line["ItemId"]);
-                dalSales.SaveSalesItem(new SyncSalesItems { EntryPoint = "DESKTOP", SalesId = sale.RemoteId, ItemId = itemId, ItemName = Convert.ToString(line["Item"]), Quantity = quantity, UnitPrice = (decimal)line["Rate"], Amount = (decimal)line["Amount"], TotalAmount = (decimal)line["Amount"], Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 });
+                dalSales.SaveSalesItem(new SyncSalesItems { EntryPoint = "DESKTOP", SalesId = sale.RemoteId, ItemId = itemId, ItemName = Convert.ToString(line["Item"]), Quantity = quantity, UnitPrice = (decimal)line["Rate"], Amount = (decimal)line["Amount"], TotalAmount = (decimal)line["Amount"], Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 }, madeHere: true);
                 if (!quotation)
                 {
-                    dalItem.SaveItemQty(new SyncItemQuantity { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", ItemId = itemId, EntryType = "SALE", RefId = sale.RemoteId, Quantity = -quantity, Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 });
+                    dalItem.SaveItemQty(new SyncItemQuantity { StoreId = UserSession.StoreId, EntryPoint = "DESKTOP", ItemId = itemId, EntryType = "SALE", RefId = sale.RemoteId, Quantity = -quantity, Date = now, ModifiedStatus = 1, ModifiedDate = now, Active = 1 }, madeHere: true);
                 }
             }
 
             if (!quotation)
             {
                 DALCustomer dalCustomer = new DALCustomer();
-                dalCustomer.SaveCustomerTrans(CustomerTrans(sale, "INVOICE", total, 0));
-                if (sale.PaidAmount > 0) dalCustomer.SaveCustomerTrans(CustomerTrans(sale, "RECEIPT", 0, sale.PaidAmount));
+                dalCustomer.SaveCustomerTrans(CustomerTrans(sale, "INVOICE", total, 0), madeHere: true);
+                if (sale.PaidAmount > 0) dalCustomer.SaveCustomerTrans(CustomerTrans(sale, "RECEIPT", 0, sale.PaidAmount), madeHere: true);
             }
 
             lblSaved.Text = (quotation ? "Quotation " : "Sale ") + sale.InvoiceNo + " saved";

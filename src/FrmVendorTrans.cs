@@ -55,16 +55,25 @@ namespace LORREVEX
         }
 
         /// <summary>
+        /// An empty box brings back the full ledger, otherwise the rows whose type or payment type
+        /// holds the text.
+        /// </summary>
+        private void InSearchCustomer_KeyUp(object sender, KeyEventArgs e)
+        {
+            FillGrid(InSearchCustomer.Text);
+        }
+
+        /// <summary>
         /// Reloads the supplier's rows and rebuilds the running balance from zero. The balance
         /// follows the order the rows come back in.
         /// </summary>
-        private void FillGrid()
+        private void FillGrid(string search = "")
         {
             // Empties the table first. Without this, each refresh after a delete would append a
             // second copy of every row.
             ClearGrid();
             DALVendor ws = new DALVendor();
-            DataSet records = ws.GetVendorTransList(vendorId);
+            DataSet records = string.IsNullOrEmpty(search) ? ws.GetVendorTransList(vendorId) : ws.GetVendorTransSearch(vendorId, search);
 
             int count = 0;
             // The running balance starts at zero on every fill. It never carries over from a

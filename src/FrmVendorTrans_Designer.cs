@@ -77,6 +77,7 @@ namespace LORREVEX
             this.InSearchCustomer.Name = "InSearchCustomer";
             this.InSearchCustomer.Size = new System.Drawing.Size(188, 26);
             this.InSearchCustomer.TabIndex = 46;
+            this.InSearchCustomer.KeyUp += new System.Windows.Forms.KeyEventHandler(this.InSearchCustomer_KeyUp);
             // 
             // label9
             // 

@@ -388,6 +388,81 @@ namespace LORREVEX.Tests
             }
         }
 
+        /// <summary>
+        /// Sets this working directory's device up on the store service's sales point (its index
+        /// in the recovery list), signs the admin in and downloads.
+        /// </summary>
+        private static void SetUpAndDownload(FrmMDI mdi, int salesPoint)
+        {
+            mdi.Show();
+            FrmLoginRecovery recovery = (FrmLoginRecovery)mdi.MdiChildren.Single();
+            Find<TextBox>(recovery, "InUserName").Text = "admin";
+            Find<TextBox>(recovery, "InPassword").Text = "admin123";
+            Click(recovery, "BtnLogin");
+            Find<ComboBox>(recovery, "CmbSalesPoint").SelectedIndex = salesPoint;
+            Click(recovery, "BtnActivate");
+            SignIn(mdi, "admin", "admin123");
+            using (var download = new FrmSyncFromServer(mdi, "NAV"))
+            {
+                download.Show();
+                Click(download, "BtnDownload");
+            }
+        }
+
+        private static string Upload()
+        {
+            using (var upload = new FrmSyncToServer())
+            {
+                upload.Show();
+                Click(upload, "BtnUpload");
+                return Find<Label>(upload, "lblResult").Text;
+            }
+        }
+
+        [Fact]
+        public void EachDeviceUploadsOnlyWhatItMadeAndReadsTheDatesTheOtherSent()
+        {
+            using (new StoreSyncServer())
+            using (new Messages())
+            {
+                using (new WorkingDirectory())
+                using (var mdi = new FrmMDI())
+                {
+                    SetUpAndDownload(mdi, 0);
+                    using (var list = new FrmCustomerList(mdi))
+                    {
+                        list.Show();
+                        Answer<FrmAddCustomerSingle>(dialog =>
+                        {
+                            Find<TextBox>(dialog, "InPhone").Text = "07700 900999";
+                            Click(dialog, "BtnSave");
+                        });
+                        ClickCell(list, "CustomerListGridView", "Edit", 0);
+                        Answer<FrmAddCustomer>(dialog =>
+                        {
+                            Find<TextBox>(dialog, "InName").Text = "Nina";
+                            Click(dialog, "BtnSave");
+                        });
+                        Click(list, "BtnAddCustomer");
+                    }
+                    Assert.Equal("Data uploaded successfully: 2 record(s) sent.", Upload());
+                }
+
+                using (new WorkingDirectory())
+                using (var mdi = new FrmMDI())
+                {
+                    SetUpAndDownload(mdi, 1);
+                    using (var list = new FrmCustomerList(mdi))
+                    {
+                        list.Show();
+                        Assert.Equal(new[] { "Maya Gurung 07700 900999", "Nina " }, Enumerable.Range(0, 2).Select(i => Column(list, "CustomerListGridView", "Name")[i] + " " + Column(list, "CustomerListGridView", "Phone")[i]));
+                        ClickCell(list, "CustomerListGridView", "Delete", 1);
+                    }
+                    Assert.Equal("Data uploaded successfully: 1 record(s) sent.", Upload());
+                }
+            }
+        }
+
         [Fact]
         public void DropDatabaseOnceConfirmedTakesFrmMDIBackToRecovery()
         {

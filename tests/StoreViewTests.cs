@@ -118,7 +118,7 @@ namespace LORREVEX.Tests
                 var vendors = new DALVendor();
                 foreach (var t in new[] { Tuple.Create("PURCHASE", 500.0, 0.0), Tuple.Create("PAYMENT", 0.0, 200.0), Tuple.Create("EXPENSE", 50.0, 0.0) })
                 {
-                    vendors.SaveVendorTrans(new SyncVendorTransactions { VendorId = "V-1", RefType = t.Item1, Amount = t.Item2, Payment = t.Item3, Date = DateTime.Now, ModifiedStatus = 1, Active = "1" });
+                    vendors.SaveVendorTrans(new SyncVendorTransactions { VendorId = "V-1", RefType = t.Item1, PaymentTypeId = t.Item1 == "PAYMENT" ? "P-2" : "P-1", Amount = t.Item2, Payment = t.Item3, Date = DateTime.Now, ModifiedStatus = 1, Active = "1" });
                 }
                 using (var ledger = new FrmVendorTrans("V-1", "Fresh Farms"))
                 {
@@ -127,6 +127,8 @@ namespace LORREVEX.Tests
 
                     ClickCell(ledger, "VendTransListGridView", "Delete", 0);
                     Assert.Equal(new[] { "-200", "-150" }, Column(ledger, "VendTransListGridView", "Balance"));
+                    Type(ledger, "InSearchCustomer", "card");
+                    Assert.Equal(new[] { "PAYMENT" }, Column(ledger, "VendTransListGridView", "Trans. Type"));
                 }
             }
         }
@@ -244,10 +246,10 @@ namespace LORREVEX.Tests
             {
                 Seed();
                 DateTime before = DateTime.Now.AddSeconds(-1);
-                new DALCustomer().SaveCustomer(new SyncCustomer { Name = "Nina", StoreId = 7, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = "1" });
+                new DALUtility().SaveContact("Customer", null, "Nina", "", "", "");
                 string sale = DALUtility.NewRemoteId();
-                new DALSales().SaveSales(new SyncSales { RemoteId = sale, StoreId = 7, InvoiceNo = "SP-001-0001", TotalAmount = 20m, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 });
-                new DALSales().SaveSalesItem(new SyncSalesItems { SalesId = sale, ItemId = "I-1", Quantity = 2, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 });
+                new DALSales().SaveSales(new SyncSales { RemoteId = sale, StoreId = 7, InvoiceNo = "SP-001-0001", TotalAmount = 20m, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 }, madeHere: true);
+                new DALSales().SaveSalesItem(new SyncSalesItems { SalesId = sale, ItemId = "I-1", Quantity = 2, Date = DateTime.Now, ModifiedStatus = 1, ModifiedDate = DateTime.Now, Active = 1 }, madeHere: true);
                 new DALUtility().DeleteRecord("Customer", 0, "C-2");
                 upload.Show();
 

@@ -26,7 +26,8 @@ namespace LORREVEX.commonservice
 
         /// <summary>
         /// One object per row, each column's value set on the property of the same name, ignoring
-        /// case. Columns with no such property and empty values are skipped.
+        /// case. Columns with no such property and empty values are skipped. A date set on a text
+        /// property is written culture-free (1988-06-14T00:00:00), so a date column reads it back.
         /// </summary>
         public static List<T> DataTableToListof<T>(DataTable table) where T : new()
         {
@@ -40,7 +41,7 @@ namespace LORREVEX.commonservice
                     if (property != null && row[column] != DBNull.Value)
                     {
                         Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                        property.SetValue(item, Convert.ChangeType(row[column], type));
+                        property.SetValue(item, row[column] is DateTime date && type == typeof(string) ? date.ToString("s") : Convert.ChangeType(row[column], type));
                     }
                 }
                 list.Add(item);
