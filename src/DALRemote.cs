@@ -54,15 +54,16 @@ namespace LORREVEX
                 requestStream.Write(form_data, 0, form_data.Length);
                 requestStream.Close();
 
-                WebResponse webResponse = httpWebRequest.GetResponse();
-                Stream data = webResponse.GetResponseStream();
+                using (WebResponse webResponse = httpWebRequest.GetResponse())
+                {
+                    Stream data = webResponse.GetResponseStream();
 
-                StreamReader sr = new StreamReader(data);
-                ResponseStr = sr.ReadToEnd();
+                    StreamReader sr = new StreamReader(data);
+                    ResponseStr = sr.ReadToEnd();
 
-                sr.Close();
-                data.Close();
-                webResponse.Close();
+                    sr.Close();
+                    data.Close();
+                }
             }
             catch (Exception)
             {
@@ -110,13 +111,15 @@ namespace LORREVEX
                 httpWebRequest.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 httpWebRequest.ContentType = "application/x-www-form-urlencoded";
 
-                WebResponse webResponse = httpWebRequest.GetResponse();
-                Stream data = webResponse.GetResponseStream();
+                using (WebResponse webResponse = httpWebRequest.GetResponse())
+                {
+                    Stream data = webResponse.GetResponseStream();
 
-                StreamReader sr = new StreamReader(data);
-                ResponseStr = sr.ReadToEnd();
+                    StreamReader sr = new StreamReader(data);
+                    ResponseStr = sr.ReadToEnd();
 
-                sr.Close();
+                    sr.Close();
+                }
             }
             catch (Exception)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace LORREVEX
@@ -73,6 +74,10 @@ namespace LORREVEX
             // Marks the sales point active again on every run that gets past the check, so a point
             // that was switched off and back on recovers on its next sync.
             comp.UpdateActiveStatus(1);
+            // The newest change received, on the server's clock, is where the next run starts, so
+            // a change made while this run was under way still comes next time. It is read before
+            // the lists are applied, as applying them restamps some rows with the local clock.
+            DateTime newestChange = NewestChange(o.data, sp.LastSyncDateFromServer);
             // Lists are applied in this order so that customers, items, payment types, classes,
             // vendors and users exist locally before transactions, purchases, quantities and sales
             // that follow them are inserted.
@@ -89,13 +94,32 @@ namespace LORREVEX
             SaveSales(o.data.SalesWrapperSyncList);
             SaveVendorTrans(o.data.VendorTransactionsSyncList);
             SaveUserPriviledge(o.data.UserPrivilege);
-            // Uses the local clock, not a server time, and is written only after every list has
-            // been applied; an exception partway through leaves the old date, so the next run
-            // pulls the same changes again.
-            comp.UpdateLastSyncDateFromServer(DateTime.Now);
+            // Written only after every list has been applied; an exception partway through leaves
+            // the old date, so the next run pulls the same changes again.
+            comp.UpdateLastSyncDateFromServer(newestChange);
             // The count includes sale item rows as well as sales, so one sale with three items
             // adds four.
             MessageBox.Show("Data Downloaded Successfuly. " + insertedRecord.Count + " Record affected", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// The latest ModifiedDate among the lists applied, or since when none is later.
+        /// </summary>
+        private static DateTime NewestChange(SyncObj data, DateTime since)
+        {
+            return data.CustomerSyncList.Select(r => r.ModifiedDate)
+                .Concat(data.ItemSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.PaymentTypeSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.SalesClassList.Select(r => r.ModifiedDate))
+                .Concat(data.ExpenseClassList.Select(r => r.ModifiedDate))
+                .Concat(data.VendorSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.UserSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.CustomerTransactionsSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.ItemPurchaseSyncList.Select(r => r.ModifiedDate))
+                .Concat(data.ItemQtySyncList.Select(r => r.ModifiedDate))
+                .Concat(data.SalesWrapperSyncList.Select(r => r.SalesObj.ModifiedDate))
+                .Concat(data.VendorTransactionsSyncList.Select(r => r.ModifiedDate))
+                .Where(d => d > since).DefaultIfEmpty(since).Max().Value;
         }
 
         /// <summary>

@@ -67,6 +67,7 @@ namespace LORREVEX
         public bool ExecuteNonQuery(string queryStr, params SqlParameter[] parameters)
         {
             bool isSuccess = false;
+            rowAffected = 0;
             try
             {
                 Cmd.CommandType = CommandType.Text;

@@ -98,15 +98,14 @@ namespace LORREVEX
             return isSuccess;
         }
         /// <summary>
-        /// Maps the login to a database user with dbo as its default schema. The statement runs on
-        /// whatever database the master connection string names.
+        /// Maps the login to a database user of LORREVEXStore with dbo as its default schema.
         /// </summary>
         public bool CreateDatabaseUser()
         {
             bool isSuccess = false;
             try
             {
-                DBHelper operation = new DBHelper(mastConnStr);
+                DBHelper operation = new DBHelper(DbConnStr);
 
                 string CreateUser = "CREATE USER [MatUser] FOR LOGIN [MatUser] WITH DEFAULT_SCHEMA=[dbo]";
                 isSuccess = operation.ExecuteNonQuery(CreateUser);
@@ -808,9 +807,6 @@ namespace LORREVEX
             }
             return isSuccess;
         }
-        /// <summary>
-        /// Despite the method name, this statement drops the Company table.
-        /// </summary>
         public bool DropCustomerTb()
         {
             bool isSuccess = false;
@@ -819,7 +815,7 @@ namespace LORREVEX
                 DBHelper operation = new DBHelper();
 
                 String createTable = "";
-                createTable += "DROP TABLE Company";
+                createTable += "DROP TABLE Customer";
 
                 isSuccess = operation.ExecuteNonQuery(createTable);
             }

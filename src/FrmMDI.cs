@@ -199,12 +199,12 @@ namespace LORREVEX
 
         /// <summary>
         /// Unlike the other menu items, this form is not an MDI child. ShowDialog makes it modal
-        /// and blocks this window until it closes.
+        /// and blocks this window until it closes; it is disposed then.
         /// </summary>
         private void NavDropDatabase_Click(object sender, EventArgs e)
         {
-            FrmDropDatabase frm = new FrmDropDatabase(this);
-            frm.ShowDialog(this);
+            using (FrmDropDatabase frm = new FrmDropDatabase(this))
+                frm.ShowDialog(this);
         }
     }
 }

@@ -61,6 +61,8 @@ namespace LORREVEX.Tests
                 Assert.Equal(new DateTime(2026, 3, 4, 10, 20, 30), items.Rows[0]["Date"]);
 
                 Assert.True(db.ExecuteNonQuery("UPDATE Item SET Name = 'Pencil' WHERE Id = 1"));
+                // A failing statement after a successful one is still a failure.
+                Assert.False(db.ExecuteNonQuery("UPDATE NoSuchTable SET Name = 'Pencil'"));
                 Assert.False(db.ExecuteNonQuery("UPDATE Item SET Name = 'Pencil' WHERE Id = 99"));
                 Assert.Equal(2, db.GetScalar("SELECT COUNT(*) FROM Item"));
             }
@@ -74,6 +76,9 @@ namespace LORREVEX.Tests
                 var database = new Database();
                 database.CreateDBObjects();
                 Assert.True(File.Exists("LORREVEXStore.db"));
+                database.DropCustomerTb();
+                Assert.Throws<Exception>(() => new DBHelper().getDataSet("SELECT * FROM Customer"));
+                new DBHelper().getDataSet("SELECT * FROM Company");
 
                 database.DropDatabase();
 

@@ -372,6 +372,8 @@ namespace LORREVEX.Tests
                     Click(download, "BtnDownload");
                     Assert.StartsWith("Data Downloaded Successfuly.", messages.Last());
                     Assert.Equal(1, new DBHelper().GetScalar("SELECT COUNT(*) FROM Customer WHERE RemoteId = 'C-3'"));
+                    // The next download starts from the newest change sent, on the server's clock.
+                    Assert.Equal(new DateTime(2024, 3, 1, 11, 0, 0), Convert.ToDateTime(Rows("SELECT LastSyncDateFromServer FROM SalesPoint").Rows[0][0]));
                     // The clerk's privileges came with it, and the menus follow them.
                     Assert.Contains("NavVendor", HiddenMenus(mdi));
                     Assert.DoesNotContain("NavCustomer", HiddenMenus(mdi));

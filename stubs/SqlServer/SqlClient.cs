@@ -81,6 +81,8 @@ namespace System.Data.SqlClient
         public int ExecuteNonQuery()
         {
             if (Connection.IsMaster) return Master.Execute(CommandText);
+            // A database's user, like a login, needs nothing here.
+            if (Regex.IsMatch(CommandText, @"^\s*CREATE\s+USER\b", RegexOptions.IgnoreCase)) return -1;
             using (SqliteCommand cmd = ToSqlite())
             {
                 int rows = cmd.ExecuteNonQuery();
