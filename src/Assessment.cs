@@ -123,8 +123,9 @@ namespace LORREVEX
         }
         private void kgAssessmentList_DoubleClick(object sender, EventArgs e)
         {
-            // Header and filter rows have a negative RowIndex and are ignored.
-            if (kgAssessmentList.CurrentCell != null && kgAssessmentList.CurrentCell.RowIndex >= 0)
+            // Header and filter rows have a negative RowIndex and are ignored, and so are the
+            // assessor rows of the child template, which hold no hospital or dates.
+            if (kgAssessmentList.CurrentCell != null && kgAssessmentList.CurrentCell.RowIndex >= 0 && kgAssessmentList.SelectedRows[0].HierarchyLevel == 0)
             {
                 // The "as" casts give null instead of throwing when a cell holds another type.
                 int? Id = this.kgAssessmentList.SelectedRows[0].Cells["assessmentId"].Value as int?;

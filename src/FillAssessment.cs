@@ -84,7 +84,7 @@ namespace LORREVEX
                     Level = x.Level,
                     Standard1 = x.Standard1,
                     Standard2 = x.Standard2,
-                    StandardPercentage = Convert.ToInt32(System.Convert.ToDecimal(x.ObtainScore) / System.Convert.ToDecimal(x.MaxScore) * 100),
+                    StandardPercentage = Convert.ToInt32(System.Convert.ToDecimal(x.ObtainScore) / System.Convert.ToDecimal(x.MaxScore == 0 || x.MaxScore == null ? 1 : x.MaxScore) * 100),
                     MaxScore = x.MaxScore,
                     HasScore = x.HasScore,
                     AnnexCheckList = x.AnnexCheckList,
@@ -582,11 +582,10 @@ namespace LORREVEX
                     // "None" parents are updated here; banded parents keep the value set above.
                     using (var db = new LiteDatabase("LORREVEXHospital.db"))
                     {
-                        // ParentList holds groups in the order they were first opened, so outer
-                        // groups are usually summed before inner ones; an outer group recomputed
-                        // before its child changed shows the child's old total until the next
-                        // click.
-                        foreach (var item in ParentList)
+                        // ParentList holds groups in the order they were first opened, and a group
+                        // is opened only from its parent, so going through it backwards sums inner
+                        // groups before the outer ones that take their totals.
+                        foreach (var item in Enumerable.Reverse(ParentList))
                         {
 
                             ILiteCollection<HospitalStandardsParameter> backParameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter");

@@ -197,11 +197,10 @@ namespace LORREVEX
             Telerik.WinControls.RadMessageBox.SetThemeName("Desert");
             var message = Telerik.WinControls.RadMessageBox.Show(this, "Are you sure?", "Warning", MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Info);
             // RadMessageBox returns a DialogResult, and its name is compared as text, so only a
-            // Yes answer starts the pull.
-            if (message.ToString() == "Yes")
+            // Yes answer starts the pull. A second confirmed click during a pull leaves that pull
+            // running, as RunWorkerAsync would throw while the worker is busy.
+            if (message.ToString() == "Yes" && !this.backgroundWorker1.IsBusy)
             {
-                // RunWorkerAsync throws if the worker is still busy. A second confirmed click
-                // during a pull therefore fails rather than queuing another sync.
                 this.backgroundWorker1.RunWorkerAsync();
                 radWaitingBar1.StartWaiting();
             }

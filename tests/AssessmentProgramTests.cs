@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using AssessmentApi;
@@ -73,6 +75,23 @@ namespace LORREVEX.Tests
                 // The server is gone, the token is not: the request fails and nothing is replaced.
                 Assert.Throws<TargetInvocationException>(() => Invoke(main, "backgroundWorker1_DoWork", main, new DoWorkEventArgs(null)));
                 Assert.Equal(pulled, local());
+
+                // Sync Data confirmed again while a pull waits on a server that does not answer
+                // leaves that pull running.
+                TcpListener silent = new TcpListener(IPAddress.Loopback, new Uri(ConfigurationManager.AppSettings["WebApiUri"]).Port);
+                silent.Start();
+                using (var messages = new StoreForms.Messages(DialogResult.Yes))
+                {
+                    Invoke(main, "BtnSync_Click", null, EventArgs.Empty);
+                    Invoke(main, "BtnSync_Click", null, EventArgs.Empty);
+                    silent.Stop();
+                    BackgroundWorker worker = Field<BackgroundWorker>(main, "backgroundWorker1");
+                    while (worker.IsBusy || messages.Count < 3)
+                    {
+                        Application.DoEvents();
+                    }
+                }
+                Assert.Equal(pulled, local());
             }
         }
 
@@ -127,6 +146,16 @@ namespace LORREVEX.Tests
                     HospitalStandardsParameter leaf = parameters.FindOne(x => x.assessmentId == 1 && x.standardParameterId == 111);
                     leaf.MaxScore = 2;
                     parameters.Update(leaf);
+                    // 2.2 has no maximum score.
+                    HospitalStandardsParameter unscored = parameters.FindOne(x => x.assessmentId == 1 && x.standardParameterId == 22);
+                    unscored.MaxScore = null;
+                    parameters.Update(unscored);
+                    // 1.1.3 is a group holding the group 1.1.3.1 of one item.
+                    HospitalStandardsParameter group = parameters.FindOne(x => x.assessmentId == 1 && x.standardParameterId == 113);
+                    group.IsGroup = true;
+                    parameters.Update(group);
+                    parameters.Insert(new HospitalStandardsParameter { assessmentId = 1, standardParameterId = 1131, ParentStandardParameterSectionId = 113, Level = 3, IsGroup = true, HasScore = true, AnnexCheckList = "None" });
+                    parameters.Insert(new HospitalStandardsParameter { assessmentId = 1, standardParameterId = 11311, ParentStandardParameterSectionId = 1131, Level = 4, HasScore = true, MaxScore = 1, ObtainScore = 0, AnnexCheckList = "None" });
                 }
                 Information.UserId = 5;
                 using (FillAssessment view = new FillAssessment(1))
@@ -166,6 +195,14 @@ namespace LORREVEX.Tests
                     open(12);
                     Assert.Equal("3 1", score(121));
                     Assert.Equal("0 0", score(121));
+
+                    // An item two groups down: each group up to 1.1 takes the new total.
+                    Invoke(view, "btnback_Click", null, EventArgs.Empty);
+                    open(11);
+                    open(113);
+                    open(1131);
+                    Assert.Equal("1 1", score(11311));
+                    Assert.Equal(new int?[] { 1, 2 }, new[] { Parameter(1, 113).ObtainScore, Parameter(1, 11).ObtainScore });
                 }
             }
         }

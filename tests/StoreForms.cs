@@ -108,20 +108,21 @@ namespace LORREVEX.Tests
         }
 
         /// <summary>
-        /// Closes each message box shown until it is disposed, keeping its text.
+        /// Answers each message box shown until it is disposed (Cancel unless told), keeping its
+        /// text.
         /// </summary>
         public class Messages : List<string>, IDisposable
         {
             private Timer timer = new Timer { Interval = 50 };
 
-            public Messages()
+            public Messages(DialogResult answer = DialogResult.Cancel)
             {
                 timer.Tick += (s, e) =>
                 {
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
                     if (box == null) return;
                     Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
+                    box.DialogResult = answer;
                 };
                 timer.Start();
             }

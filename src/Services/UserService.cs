@@ -19,8 +19,7 @@ namespace LORREVEX.Services
         WebApiService ws;
         JsonUtility ju;
         /// <summary>
-        /// One instance per service, so a second call returns the same object with flags left over
-        /// from the first.
+        /// Made anew by each call, so no flag or message is left over from an earlier one.
         /// </summary>
         private LORREVEX.Model.ResponseModel responseModel = null;
 
@@ -33,6 +32,7 @@ namespace LORREVEX.Services
 
         public ResponseModel ValidateUser(string userName, string password)
         {
+            responseModel = new Model.ResponseModel();
             try
             {
                 var response = ws.Authenticate(userName, password);
@@ -57,6 +57,7 @@ namespace LORREVEX.Services
                         request.Resource = "/User/GetAllSystemUser";
                         var result = ws.GetResponse(request);
                         var systemUserResult = JsonConvert.DeserializeObject<List<SystemUser>>(result.Content, ju.ConfigureJSon());
+                        if (systemUserResult == null) throw new InvalidOperationException("No users were received.");
                         // The user list is replaced only after a successful online sign-in; an
                         // empty or failed fetch throws before the delete or the insert runs.
                         using (var db = new LiteDB.LiteDatabase("LORREVEXHospital.db"))

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using RestSharp;
 using System;
 using System.Configuration;
+using System.Text.RegularExpressions;
 using System.Windows;
 
 namespace LORREVEX.Services
@@ -62,10 +63,12 @@ namespace LORREVEX.Services
 
         public IRestResponse Authenticate(string userName, string password)
         {
+            // Without a client, an empty response, as GetResponse gives.
+            if (client == null) return new RestResponse();
             string tempUri = WebApiUri;
-            // The token endpoint sits beside the API root, so "/api" is removed from the base
-            // address for this one request.
-            tempUri = tempUri.Replace("/api", "/");
+            // The token endpoint sits beside the API root, so the last "/api" is removed from the
+            // base address for this one request; the host name may begin with "api" too.
+            tempUri = Regex.Replace(tempUri, "/api(?!.*/api)", "/");
 
             Uri baseUri = new Uri(tempUri);
             client.BaseUrl = baseUri;

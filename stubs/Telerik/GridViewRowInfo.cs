@@ -21,6 +21,15 @@ namespace Telerik.WinControls.UI
         public GridViewCellInfoCollection Cells { get; private set; }
 
         /// <summary>
+        /// 0: the grid's rows are all the master template's; related rows show in a detail grid
+        /// of their own.
+        /// </summary>
+        public int HierarchyLevel
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
         /// The row's place among the grid's rows, from 0.
         /// </summary>
         public int Index
