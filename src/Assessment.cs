@@ -56,11 +56,11 @@ namespace LORREVEX
             // The database path is relative, so it resolves against the process working directory.
             using (var db = new LiteDB.LiteDatabase("LORREVEXHospital.db"))
             {
-                var users = db.GetCollection<Assessments>("Assessments");
+                var assessments = db.GetCollection<Assessments>("Assessments");
                 // Dates are turned into short-date strings here, which is why the double-click
                 // handler reads them back as string. Command1 and Command2 supply the button text
                 // for the two command columns.
-                kgAssessmentList.DataSource = (from x in users.FindAll() select new { assessmentId = x.assessmentId, HospitalName = x.HospitalName, AssignmentStartDate = x.AssignmentStartDate.ToShortDateString(), AssignmentEndDate = x.AssignmentEndDate.ToShortDateString(), Command1 = "Choose file", Command2 = "Published" }).ToList();
+                kgAssessmentList.DataSource = (from x in assessments.FindAll() select new { assessmentId = x.assessmentId, HospitalName = x.HospitalName, AssignmentStartDate = x.AssignmentStartDate.ToShortDateString(), AssignmentEndDate = x.AssignmentEndDate.ToShortDateString(), Command1 = "Choose file", Command2 = "Published" }).ToList();
                 // Subscribed on every LoadGrid call. Calling it more than once would attach the
                 // handler again.
                 kgAssessmentList.CellFormatting += new CellFormattingEventHandler(this.kgAssessmentList_CellFormatting);
@@ -142,7 +142,7 @@ namespace LORREVEX
                 standard_fillAssessment.FormBorderStyle = FormBorderStyle.None;
                 // With the document container hidden, the docked tool window gets the space.
                 radDock2.MainDocumentContainerVisible = false;
-                HostWindow hostWindow2 = radDock2.DockControl(standard_fillAssessment, DockPosition.Left, DockType.ToolWindow);
+                radDock2.DockControl(standard_fillAssessment, DockPosition.Left, DockType.ToolWindow);
                 standard_fillAssessment.Show();
             }
         }
@@ -252,8 +252,8 @@ namespace LORREVEX
                 List<HospitalStandardsParameterModel> ls = new List<HospitalStandardsParameterModel>();
                 ls = Helper.DataTableToListof<HospitalStandardsParameterModel>(dt);
                 // "null" and "-" mark an unscored row. They become -1 here because ObtainScore is
-                // an int, and line 170 turns -1 back into null.
-                var List = ls.Select(x => new HospitalStandardsParameter()
+                // an int, and the conversion below turns -1 back into null.
+                var parameters = ls.Select(x => new HospitalStandardsParameter()
                 {
                     standardParameterId = Convert.ToInt32(x.StandardParameterSectionId),
                     assessmentId = Convert.ToInt32(x.AssessmentId),
@@ -265,7 +265,7 @@ namespace LORREVEX
 
                 // Every -1 becomes a null score, so a table value of -1 is stored the same way as
                 // "null" or "-".
-                var finalCOnvert = List.Select(x => new { ObtainScore = x.ObtainScore == -1 ? null : x.ObtainScore, x.CreatedBy, x.assessmentId, x.standardParameterId }).ToList();
+                var finalCOnvert = parameters.Select(x => new { ObtainScore = x.ObtainScore == -1 ? null : x.ObtainScore, x.CreatedBy, x.assessmentId, x.standardParameterId }).ToList();
                 // Only the first row's assessment is updated, so the table is expected to hold one
                 // assessment. An empty table gives 0, and the query then looks for assessmentId 0.
                 int rassessmentID = finalCOnvert.Select(x => x.assessmentId).FirstOrDefault();

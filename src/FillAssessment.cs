@@ -519,10 +519,10 @@ namespace LORREVEX
                     {
                         #region Update Obtain Score
                         ILiteCollection<HospitalStandardsParameter> obtainScoreData = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter");
-                        var backParameter1 = obtainScoreData.FindOne(x => x.standardParameterId == standardParameterId && x.assessmentId == assessmentId);
-                        backParameter1.ObtainScore = Convert.ToInt32(result);
-                        backParameter1.CreatedBy = Information.UserId;
-                        obtainScoreData.Update(backParameter1);
+                        var clickedParameter = obtainScoreData.FindOne(x => x.standardParameterId == standardParameterId && x.assessmentId == assessmentId);
+                        clickedParameter.ObtainScore = result;
+                        clickedParameter.CreatedBy = Information.UserId;
+                        obtainScoreData.Update(clickedParameter);
 
 
                         ILiteCollection<HospitalStandardsParameter> countCollection = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter");
@@ -530,7 +530,6 @@ namespace LORREVEX
                         // AnnexCheckList is "None"; zero scores would not change the sum anyway.
                         var countList = countCollection.Find(x => x.assessmentId == assessmentId && x.ParentStandardParameterSectionId == backParentId && x.ObtainScore > 0).ToList();
 
-                        ILiteCollection<HospitalStandardsParameter> backParameters = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter");
                         var backParameter = obtainScoreData.FindOne(x => x.standardParameterId == backParentId && x.assessmentId == assessmentId);
                         // A parent with an annex checklist gets a banded 0–3 score from the share
                         // of its scorable children, not a plain sum.

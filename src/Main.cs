@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using RestSharp;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
-using assessment = LORREVEX.Assessment;
 using Label = System.Windows.Forms.Label;
 
 namespace LORREVEX
@@ -18,7 +17,7 @@ namespace LORREVEX
         /// Holds only the most recently opened Assessment view. Each open replaces the reference
         /// without closing the previous one.
         /// </summary>
-        assessment assessment;
+        Assessment assessment;
         LORREVEX.Services.WebApiService ws = new Services.WebApiService();
         LORREVEX.Services.JsonUtility ju = new Services.JsonUtility();
         public Main()
@@ -37,7 +36,7 @@ namespace LORREVEX
             {
                 radDock2.ActiveWindow.Hide();
             }
-            assessment = new assessment(radDock2);
+            assessment = new Assessment(radDock2);
             assessment.Text = "Assessment";
             assessment.Dock = DockStyle.Fill;
             assessment.FormBorderStyle = FormBorderStyle.None;
@@ -45,7 +44,7 @@ namespace LORREVEX
             radDock2.MainDocumentContainerVisible = false;
             // The returned host window is not kept. The view is reached later only through
             // radDock2.ActiveWindow.
-            var hostWindow = radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
             assessment.Show();
 
         }
@@ -55,15 +54,14 @@ namespace LORREVEX
             {
                 radDock2.ActiveWindow.Hide();
             }
-            // This local shadows the assessment field, so opening the pull view leaves the field
-            // pointing at the last Assessment view.
-            SyncData assessment = new SyncData();
-            assessment.Text = "Pull Data";
-            assessment.Dock = DockStyle.Fill;
-            assessment.FormBorderStyle = FormBorderStyle.None;
+            // Opening the pull view leaves the assessment field pointing at the last Assessment view.
+            SyncData syncData = new SyncData();
+            syncData.Text = "Pull Data";
+            syncData.Dock = DockStyle.Fill;
+            syncData.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
-            assessment.Show();
+            radDock2.DockControl(syncData, DockPosition.Left, DockType.ToolWindow);
+            syncData.Show();
 
         }
         private void rptSumary_Click(object sender, EventArgs e)
@@ -77,7 +75,7 @@ namespace LORREVEX
             summaryReport.Dock = DockStyle.Fill;
             summaryReport.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(summaryReport, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(summaryReport, DockPosition.Left, DockType.ToolWindow);
             summaryReport.Show();
         }
         private void rptActionPlan_Click(object sender, EventArgs e)
@@ -91,7 +89,7 @@ namespace LORREVEX
             actionPlan.Dock = DockStyle.Fill;
             actionPlan.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(actionPlan, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(actionPlan, DockPosition.Left, DockType.ToolWindow);
             actionPlan.Show();
         }
         private void rptbarChart_Click(object sender, EventArgs e)
@@ -105,7 +103,7 @@ namespace LORREVEX
             barChart.Dock = DockStyle.Fill;
             barChart.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(barChart, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(barChart, DockPosition.Left, DockType.ToolWindow);
             barChart.Show();
         }
         private void rptRadar_Click(object sender, EventArgs e)
@@ -119,7 +117,7 @@ namespace LORREVEX
             radarChart.Dock = DockStyle.Fill;
             radarChart.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(radarChart, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(radarChart, DockPosition.Left, DockType.ToolWindow);
             radarChart.Show();
         }
         private void rptOverall_Click(object sender, EventArgs e)
@@ -133,7 +131,7 @@ namespace LORREVEX
             overAllSocre.Dock = DockStyle.Fill;
             overAllSocre.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(overAllSocre, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(overAllSocre, DockPosition.Left, DockType.ToolWindow);
             overAllSocre.Show();
         }
         private void rdExit_Click(object sender, EventArgs e)
@@ -182,12 +180,12 @@ namespace LORREVEX
             {
                 radDock2.ActiveWindow.Hide();
             }
-            assessment = new assessment(radDock2);
+            assessment = new Assessment(radDock2);
             assessment.Text = "Assessment";
             assessment.Dock = DockStyle.Fill;
             assessment.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
             assessment.Show();
 
         }
@@ -312,12 +310,12 @@ namespace LORREVEX
             {
                 radDock2.ActiveWindow.Hide();
             }
-            assessment = new assessment(radDock2);
+            assessment = new Assessment(radDock2);
             assessment.Text = "Assessment";
             assessment.Dock = DockStyle.Fill;
             assessment.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(assessment, DockPosition.Left, DockType.ToolWindow);
             assessment.Show();
         }
 
@@ -341,7 +339,7 @@ namespace LORREVEX
             summaryReport.Dock = DockStyle.Fill;
             summaryReport.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(summaryReport, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(summaryReport, DockPosition.Left, DockType.ToolWindow);
             summaryReport.Show();
         }
 
@@ -356,7 +354,7 @@ namespace LORREVEX
             actionPlan.Dock = DockStyle.Fill;
             actionPlan.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(actionPlan, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(actionPlan, DockPosition.Left, DockType.ToolWindow);
             actionPlan.Show();
         }
 
@@ -371,7 +369,7 @@ namespace LORREVEX
             barChart.Dock = DockStyle.Fill;
             barChart.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(barChart, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(barChart, DockPosition.Left, DockType.ToolWindow);
             barChart.Show();
         }
 
@@ -391,7 +389,7 @@ namespace LORREVEX
             radarChart.Dock = DockStyle.Fill;
             radarChart.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(radarChart, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(radarChart, DockPosition.Left, DockType.ToolWindow);
             radarChart.Show();
         }
 
@@ -406,7 +404,7 @@ namespace LORREVEX
             overAllSocre.Dock = DockStyle.Fill;
             overAllSocre.FormBorderStyle = FormBorderStyle.None;
             radDock2.MainDocumentContainerVisible = false;
-            var hostWindow = radDock2.DockControl(overAllSocre, DockPosition.Left, DockType.ToolWindow);
+            radDock2.DockControl(overAllSocre, DockPosition.Left, DockType.ToolWindow);
             overAllSocre.Show();
         }
     }
