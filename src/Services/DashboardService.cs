@@ -32,7 +32,6 @@ namespace LORREVEX.Services
             {
                 List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
                 ILiteCollection<HospitalStandardsParameter> Data = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
-                ILiteCollection<HospitalStandardsParameter> childData = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
                 // The assessment type is taken from the first top or first-level record that has
                 // one. Every row built below is stamped with this value, not with its own stored
                 // value.
@@ -64,22 +63,6 @@ namespace LORREVEX.Services
                     Level = x.Level,
                 }).ToList();
 
-                var getDataForAnnex = Data.FindAll().Where(x => x.Level == 0 && x.assessmentId == assessmentId).Select(x => new HospitalStandardsParameter()
-                {
-                    StandardParameterSectionId = x.StandardParameterSectionId,
-                    ParentStandardParameterSectionId = x.ParentStandardParameterSectionId,
-                    Code = x.Code,
-                    Standards = x.DispalyStandards,
-                    ObtainScore = x.ObtainScore,
-                    Components = x.Components,
-                    NoOfStandards = x.NoOfStandards,
-                    MaxScore = x.MaxScore,
-                    OverallPercentage = x.OverallPercentage,
-                    StandardPercentage = x.StandardPercentage,
-                    Weightage = x.Weightage,
-                    AssessmentType = assessmentType.AssessmentType,
-                }).ToList();
-
                 // Sums MaxScore and ObtainScore of the children under each parent id. Top-level
                 // rows fall into one extra group keyed by null. That group is never matched below,
                 // because no row's own id is null.
@@ -95,10 +78,10 @@ namespace LORREVEX.Services
                 // children with 6 of 10 and 9 of 20 give the parent 15 / 30 * 100 = 50.
                 foreach (var item in getChildrenData)
                 {
-                    var maxscore = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
-                    if (maxscore != null)
+                    var childTotals = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
+                    if (childTotals != null)
                     {
-                        item.StandardPercentage = (Convert.ToDecimal(maxscore.ObtainScore) / Convert.ToDecimal(maxscore.MaxScore) * 100);
+                        item.StandardPercentage = (Convert.ToDecimal(childTotals.ObtainScore) / Convert.ToDecimal(childTotals.MaxScore) * 100);
                     }
                 }
                 // Turns a top-level section's percentage into its weighted share. With 50 % and a
@@ -153,7 +136,6 @@ namespace LORREVEX.Services
                 List<HospitalStandardsParameter> dashboardDatalist = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> dashboardDatalist1 = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> dashboardDatalist2 = new List<HospitalStandardsParameter>();
-                List<HospitalStandardsParameter> dashboardDatalist3 = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> finalList = new List<HospitalStandardsParameter>();
 
                 HospitalStandardsParameter code1New = new HospitalStandardsParameter();
@@ -387,26 +369,6 @@ namespace LORREVEX.Services
                 }
 
 
-                // This list is built but does not reach the returned rows. Only finalList is
-                // returned.
-                var list = data.Select(x => new HospitalStandardsParameter()
-                {
-                    StandardParameterSectionId = x.StandardParameterSectionId,
-                    ParentStandardParameterSectionId = x.ParentStandardParameterSectionId,
-                    Code = x.Code,
-                    Standards = x.Standards,
-                    ObtainScore = x.ObtainScore,
-                    Components = x.Components,
-                    NoOfStandards = x.NoOfStandards,
-                    MaxScore = x.MaxScore,
-                    OverallPercentage = x.OverallPercentage,
-                    Percentage = Math.Round(x.StandardPercentage, 0) + " %",
-                    StandardPercentage = Math.Round(x.StandardPercentage, 0),
-                    Weightage = x.Weightage,
-                    AssessmentType = x.AssessmentType,
-                    Level = x.Level
-                }).Where(a => a.Level == 0).ToList();
-
                 // This changes only the local list. The returned finalList is not affected.
                 data.RemoveAll(s => s.Level == 0);
                 return finalList;
@@ -424,7 +386,6 @@ namespace LORREVEX.Services
             {
                 List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
                 ILiteCollection<HospitalStandardsParameter> Data = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
-                ILiteCollection<HospitalStandardsParameter> childData = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
                 // As in GetAllData, the type falls back to "Follow Up" when no record carries one.
                 var assessmentType = Data.FindOne(x => x.Level <= 1 && x.assessmentId == assessmentId && x.AssessmentType != null);
                 if (assessmentType == null)
@@ -449,22 +410,6 @@ namespace LORREVEX.Services
                     Level = x.Level
                 }).ToList();
 
-                var getDataForAnnex = Data.FindAll().Where(x => x.Level == 0 && x.assessmentId == assessmentId).Select(x => new HospitalStandardsParameter()
-                {
-                    StandardParameterSectionId = x.StandardParameterSectionId,
-                    ParentStandardParameterSectionId = x.ParentStandardParameterSectionId,
-                    Code = x.Code,
-                    Standards = x.DispalyStandards,
-                    ObtainScore = x.ObtainScore,
-                    Components = x.Components,
-                    NoOfStandards = x.NoOfStandards,
-                    MaxScore = x.MaxScore,
-                    OverallPercentage = x.OverallPercentage,
-                    StandardPercentage = x.StandardPercentage,
-                    Weightage = x.Weightage,
-                    AssessmentType = assessmentType.AssessmentType,
-                }).ToList();
-
                 // The per-parent sums of child scores become each section's percentage in the loop
                 // below.
                 var groupData = getChildrenData.GroupBy(l => l.ParentStandardParameterSectionId).Select(cl => new HospitalStandardsParameter()
@@ -477,10 +422,10 @@ namespace LORREVEX.Services
                 // This must precede the child recalculation, for the same reason as in GetAllData.
                 foreach (var item in getChildrenData)
                 {
-                    var maxscore = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
-                    if (maxscore != null)
+                    var childTotals = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
+                    if (childTotals != null)
                     {
-                        item.StandardPercentage = (Convert.ToDecimal(maxscore.ObtainScore) / Convert.ToDecimal(maxscore.MaxScore) * 100);
+                        item.StandardPercentage = (Convert.ToDecimal(childTotals.ObtainScore) / Convert.ToDecimal(childTotals.MaxScore) * 100);
                     }
                 }
                 // The weighted share is percentage / 100 * weightage, rounded to two places. For
@@ -527,7 +472,6 @@ namespace LORREVEX.Services
                 List<HospitalStandardsParameter> dashboardDatalist = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> dashboardDatalist1 = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> dashboardDatalist2 = new List<HospitalStandardsParameter>();
-                List<HospitalStandardsParameter> dashboardDatalist3 = new List<HospitalStandardsParameter>();
                 List<HospitalStandardsParameter> finalList = new List<HospitalStandardsParameter>();
 
                 HospitalStandardsParameter code1New = new HospitalStandardsParameter();
@@ -716,24 +660,6 @@ namespace LORREVEX.Services
                 }
 
 
-                var list = data.Select(x => new HospitalStandardsParameter()
-                {
-                    StandardParameterSectionId = x.StandardParameterSectionId,
-                    ParentStandardParameterSectionId = x.ParentStandardParameterSectionId,
-                    Code = x.Code,
-                    Standards = x.Standards,
-                    ObtainScore = x.ObtainScore,
-                    Components = x.Components,
-                    NoOfStandards = x.NoOfStandards,
-                    MaxScore = x.MaxScore,
-                    OverallPercentage = x.OverallPercentage,
-                    Percentage = Math.Round(x.StandardPercentage, 0) + " %",
-                    StandardPercentage = Math.Round(x.StandardPercentage, 0),
-                    Weightage = x.Weightage,
-                    AssessmentType = x.AssessmentType,
-                    Level = x.Level
-                }).Where(a => a.Level == 0).ToList();
-
                 data.RemoveAll(s => s.Level == 0);
                 return finalList;
             }
@@ -797,7 +723,6 @@ namespace LORREVEX.Services
         {
             using (LiteDatabase db = new LiteDatabase(@"LORREVEXHospital.db"))
             {
-                List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
                 ILiteCollection<HospitalStandardsParameter> getdata = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
                 // Standards keeps the stored text, and DispalyStandards is carried alongside. Both
                 // are available to the caller.
@@ -830,10 +755,10 @@ namespace LORREVEX.Services
                 // of steps as GetAllData.
                 foreach (var item in getStandard)
                 {
-                    var maxscore = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
-                    if (maxscore != null)
+                    var childTotals = groupData.Where(x => x.ParentStandardParameterSectionId == item.StandardParameterSectionId).FirstOrDefault();
+                    if (childTotals != null)
                     {
-                        item.StandardPercentage = (Convert.ToDecimal(maxscore.ObtainScore) / Convert.ToDecimal(maxscore.MaxScore) * 100);
+                        item.StandardPercentage = (Convert.ToDecimal(childTotals.ObtainScore) / Convert.ToDecimal(childTotals.MaxScore) * 100);
                     }
                 }
                 foreach (var item in getStandard.Where(x => x.ParentStandardParameterSectionId == null))
@@ -863,8 +788,8 @@ namespace LORREVEX.Services
         {
             using (LiteDB.LiteDatabase db = new LiteDB.LiteDatabase(@"LORREVEXHospital.db"))
             {
-                ILiteCollection<LORREVEX.Model.Assessments> getStandard = db.GetCollection<LORREVEX.Model.Assessments>("Assessments", BsonAutoId.ObjectId);
-                List<LORREVEX.Model.Assessments> getassessments = getStandard.FindAll().Select(x => new LORREVEX.Model.Assessments()
+                ILiteCollection<LORREVEX.Model.Assessments> assessmentCollection = db.GetCollection<LORREVEX.Model.Assessments>("Assessments", BsonAutoId.ObjectId);
+                List<LORREVEX.Model.Assessments> getassessments = assessmentCollection.FindAll().Select(x => new LORREVEX.Model.Assessments()
                 {
                     assessmentId = x.assessmentId,
                     HospitalName = x.HospitalName + "/" + x.AssignmentStartDate.ToShortDateString() + "-" + x.AssignmentEndDate.ToShortDateString()
@@ -882,15 +807,15 @@ namespace LORREVEX.Services
         {
             using (LiteDB.LiteDatabase db = new LiteDB.LiteDatabase(@"LORREVEXHospital.db"))
             {
-                ILiteCollection<LORREVEX.Model.Assessments> getStandard = db.GetCollection<LORREVEX.Model.Assessments>("Assessments", BsonAutoId.ObjectId);
-                var getassessments = getStandard.FindOne(y => y.assessmentId == assessmentId);
+                ILiteCollection<LORREVEX.Model.Assessments> assessmentCollection = db.GetCollection<LORREVEX.Model.Assessments>("Assessments", BsonAutoId.ObjectId);
+                var storedAssessment = assessmentCollection.FindOne(y => y.assessmentId == assessmentId);
                 var assess = new Assessments
                 {
-                    assessmentId = getassessments.assessmentId,
-                    HospitalName = getassessments.HospitalName + "/" + getassessments.AssignmentStartDate.ToShortDateString() + "-" + getassessments.AssignmentEndDate.ToShortDateString(),
-                    DisplayName = getassessments.HospitalName,
-                    StartDate = getassessments.AssignmentStartDate.ToShortDateString(),
-                    EndDate = getassessments.AssignmentEndDate.ToShortDateString(),
+                    assessmentId = storedAssessment.assessmentId,
+                    HospitalName = storedAssessment.HospitalName + "/" + storedAssessment.AssignmentStartDate.ToShortDateString() + "-" + storedAssessment.AssignmentEndDate.ToShortDateString(),
+                    DisplayName = storedAssessment.HospitalName,
+                    StartDate = storedAssessment.AssignmentStartDate.ToShortDateString(),
+                    EndDate = storedAssessment.AssignmentEndDate.ToShortDateString(),
                 };
                 return assess;
             }
@@ -904,7 +829,6 @@ namespace LORREVEX.Services
         {
             using (LiteDatabase db = new LiteDatabase(@"LORREVEXHospital.db"))
             {
-                List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
                 ILiteCollection<HospitalStandardsParameter> getdata = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
                 var getStandard = getdata.Find(x => x.Level == level).Distinct().Select(x => new HospitalStandardsParameter()
                 {
@@ -923,10 +847,6 @@ namespace LORREVEX.Services
         {
             using (LiteDatabase db = new LiteDatabase(@"LORREVEXHospital.db"))
             {
-                List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
-                List<int> levelsIn = new List<int>();
-                levelsIn.Add(1);
-                levelsIn.Add(2);
                 ILiteCollection<HospitalStandardsParameter> getdata = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
                 var getStandard = getdata.Find(x => x.IsGroup == true && x.AnnexCheckList == "None").Distinct().Select(x => new HospitalStandardsParameter()
                 {
@@ -946,15 +866,14 @@ namespace LORREVEX.Services
         {
             using (LiteDatabase db = new LiteDatabase(@"LORREVEXHospital.db"))
             {
-                List<HospitalStandardsParameter> data = new List<HospitalStandardsParameter>();
                 ILiteCollection<HospitalStandardsParameter> getdata = db.GetCollection<HospitalStandardsParameter>("HospitalStandardsParameter", BsonAutoId.ObjectId);
-                var getData = getdata.FindOne(y => y.standardParameterId == paremeterId);
+                var stored = getdata.FindOne(y => y.standardParameterId == paremeterId);
                 var data1 = new HospitalStandardsParameter
                 {
-                    StandardParameterSectionId = getData.StandardParameterSectionId,
-                    assessmentId = getData.assessmentId,
-                    Standards = getData.DispalyStandards,
-                    DispalyStandards = getData.Standards,
+                    StandardParameterSectionId = stored.StandardParameterSectionId,
+                    assessmentId = stored.assessmentId,
+                    Standards = stored.DispalyStandards,
+                    DispalyStandards = stored.Standards,
                 };
                 return data1;
             }

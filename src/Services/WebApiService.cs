@@ -86,8 +86,7 @@ namespace LORREVEX.Services
 
             // The base address is put back afterwards so later GetResponse calls go to the API
             // again.
-            Uri baseUri1 = new Uri(WebApiUri);
-            client.BaseUrl = baseUri1;
+            client.BaseUrl = new Uri(WebApiUri);
 
 
             return response;
