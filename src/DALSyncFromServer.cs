@@ -706,9 +706,6 @@ namespace LORREVEX
 
         public void InsertSales(SyncSalesObj obj)
         {
-            // This lookup result is not used; the caller has already checked that the sale is
-            // missing.
-            var recordExist = utilDal.GetRemoteId("Sales", obj.SalesObj.RemoteId);
             // Items are saved only when the header insert reports a positive result, so a failed
             // header saves none of its lines.
             var r = salesDal.SaveSales(obj.SalesObj);

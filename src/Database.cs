@@ -814,10 +814,10 @@ namespace LORREVEX
             {
                 DBHelper operation = new DBHelper();
 
-                String createTable = "";
-                createTable += "DROP TABLE Customer";
+                String dropTable = "";
+                dropTable += "DROP TABLE Customer";
 
-                isSuccess = operation.ExecuteNonQuery(createTable);
+                isSuccess = operation.ExecuteNonQuery(dropTable);
             }
             catch (Exception)
             {
