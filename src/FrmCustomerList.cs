@@ -173,14 +173,14 @@ namespace LORREVEX
                 dvViewCellBtnTrans.BackColor = System.Drawing.Color.Green;
                 dvViewCellBtnTrans.ForeColor = System.Drawing.Color.White;
 
-                DataGridViewButtonColumn btnEdit = new DataGridViewButtonColumn();
-                btnEdit.Name = "Transactions";
-                btnEdit.Text = "Transactions";
-                btnEdit.Resizable = DataGridViewTriState.True;
-                btnEdit.FlatStyle = FlatStyle.Popup;
-                btnEdit.UseColumnTextForButtonValue = true;
+                DataGridViewButtonColumn btnTransactions = new DataGridViewButtonColumn();
+                btnTransactions.Name = "Transactions";
+                btnTransactions.Text = "Transactions";
+                btnTransactions.Resizable = DataGridViewTriState.True;
+                btnTransactions.FlatStyle = FlatStyle.Popup;
+                btnTransactions.UseColumnTextForButtonValue = true;
 
-                CustomerListGridView.Columns.Insert(coloumn, btnEdit);
+                CustomerListGridView.Columns.Insert(coloumn, btnTransactions);
                 CustomerListGridView.Columns[coloumn].Width = 70;
                 CustomerListGridView.Columns[coloumn].DefaultCellStyle = dvViewCellBtnTrans;
             }

@@ -185,11 +185,10 @@ namespace LORREVEX
             else if (e.ColumnIndex == TransactionTypeListGridView.Columns["Delete"].Index)
             {
                 // delete sales class
-                DALUtility dt = new DALUtility();
-                // This local dt hides the field only inside this block, so the FillGrid call below
-                // still uses the field. FillGrid reloads the full list, so a filter typed in the
-                // search box is no longer applied.
-                dt.DeleteRecord("SalesClass", Id, RemoteId);
+                DALUtility dal = new DALUtility();
+                // FillGrid reloads the full list, so a filter typed in the search box is no longer
+                // applied.
+                dal.DeleteRecord("SalesClass", Id, RemoteId);
 
                 // refresh list
                 FillGrid();
@@ -198,9 +197,9 @@ namespace LORREVEX
 
         private void BtnAddTransactionClass_Click(object sender, EventArgs e)
         {
-            DALUtility dt = new DALUtility();
+            DALUtility dal = new DALUtility();
             // Only the master sales point may add; when CheckMaster returns false no dialog opens.
-            if (!dt.CheckMaster("Only master sales point ...."))
+            if (!dal.CheckMaster("Only master sales point ...."))
             {
                 return;
             }

@@ -114,7 +114,7 @@ namespace LORREVEX
         public void SetGridRevord(DataSet ds)
         {
             int count = 0;
-            int PaymentButton;
+            int column;
 
             foreach (DataRow row in ds.Tables[0].Rows)
             {
@@ -145,12 +145,12 @@ namespace LORREVEX
             // Running insert position: the eight data columns take 0 to 7, so Payment lands at 8,
             // Transactions at 9, Edit at 10 and Delete at 11. It is advanced even when a column
             // already exists, so later positions stay the same.
-            PaymentButton = 8;
+            column = 8;
             if (VendorListGridView.Columns["Payment"] == null)
             {
-                DataGridViewCellStyle printBtnStyle = new DataGridViewCellStyle();
-                printBtnStyle.BackColor = System.Drawing.Color.Green;
-                printBtnStyle.ForeColor = System.Drawing.Color.White;
+                DataGridViewCellStyle paymentStyle = new DataGridViewCellStyle();
+                paymentStyle.BackColor = System.Drawing.Color.Green;
+                paymentStyle.ForeColor = System.Drawing.Color.White;
 
                 DataGridViewButtonColumn buttonpayment = new DataGridViewButtonColumn();
                 buttonpayment.Name = "Payment";
@@ -158,29 +158,29 @@ namespace LORREVEX
                 buttonpayment.Resizable = DataGridViewTriState.True;
                 buttonpayment.FlatStyle = FlatStyle.Popup;
                 buttonpayment.UseColumnTextForButtonValue = true;
-                VendorListGridView.Columns.Insert(PaymentButton, buttonpayment);
-                VendorListGridView.Columns[PaymentButton].Width = 60;
-                VendorListGridView.Columns[PaymentButton].DefaultCellStyle = printBtnStyle;
+                VendorListGridView.Columns.Insert(column, buttonpayment);
+                VendorListGridView.Columns[column].Width = 60;
+                VendorListGridView.Columns[column].DefaultCellStyle = paymentStyle;
             }
-            PaymentButton = PaymentButton + 1;
+            column = column + 1;
             
             if (VendorListGridView.Columns["Transactions"] == null)
             {
-                DataGridViewCellStyle printBtnStyle2 = new DataGridViewCellStyle();
-                printBtnStyle2.BackColor = System.Drawing.Color.Green;
-                printBtnStyle2.ForeColor = System.Drawing.Color.White;
+                DataGridViewCellStyle transactionsStyle = new DataGridViewCellStyle();
+                transactionsStyle.BackColor = System.Drawing.Color.Green;
+                transactionsStyle.ForeColor = System.Drawing.Color.White;
 
-                DataGridViewButtonColumn buttonDateWise  = new DataGridViewButtonColumn();
-                buttonDateWise.Name = "Transactions";
-                buttonDateWise.Text = "Transactions";
-                buttonDateWise.Resizable = DataGridViewTriState.True;
-                buttonDateWise.FlatStyle = FlatStyle.Popup;
-                buttonDateWise.UseColumnTextForButtonValue = true;
-                VendorListGridView.Columns.Insert(PaymentButton, buttonDateWise);
-                VendorListGridView.Columns[PaymentButton].Width = 70;
-                VendorListGridView.Columns[PaymentButton].DefaultCellStyle = printBtnStyle2;
+                DataGridViewButtonColumn buttonTransactions  = new DataGridViewButtonColumn();
+                buttonTransactions.Name = "Transactions";
+                buttonTransactions.Text = "Transactions";
+                buttonTransactions.Resizable = DataGridViewTriState.True;
+                buttonTransactions.FlatStyle = FlatStyle.Popup;
+                buttonTransactions.UseColumnTextForButtonValue = true;
+                VendorListGridView.Columns.Insert(column, buttonTransactions);
+                VendorListGridView.Columns[column].Width = 70;
+                VendorListGridView.Columns[column].DefaultCellStyle = transactionsStyle;
             }
-            PaymentButton = PaymentButton + 1;
+            column = column + 1;
             
             if (VendorListGridView.Columns["Edit"] == null)
             {
@@ -194,7 +194,7 @@ namespace LORREVEX
                 buttonEdit.Resizable = DataGridViewTriState.True;
                 buttonEdit.FlatStyle = FlatStyle.Popup;
                 buttonEdit.UseColumnTextForButtonValue = true;
-                VendorListGridView.Columns.Insert(PaymentButton, buttonEdit);
+                VendorListGridView.Columns.Insert(column, buttonEdit);
 
                 // Permission is checked only when the column is first created; later refreshes
                 // keep whatever visibility was set then.
@@ -202,12 +202,12 @@ namespace LORREVEX
                 {
                     // Hidden rather than left out, so Columns["Edit"].Index in the click handler
                     // still finds the column.
-                    VendorListGridView.Columns[PaymentButton].Visible = false;
+                    VendorListGridView.Columns[column].Visible = false;
                 }
-                VendorListGridView.Columns[PaymentButton].Width = 40;
-                VendorListGridView.Columns[PaymentButton].DefaultCellStyle = editStyle;
+                VendorListGridView.Columns[column].Width = 40;
+                VendorListGridView.Columns[column].DefaultCellStyle = editStyle;
             }
-            PaymentButton = PaymentButton + 1;
+            column = column + 1;
 
             if (VendorListGridView.Columns["Delete"] == null)
             {
@@ -221,14 +221,14 @@ namespace LORREVEX
                 buttonDelete.FlatStyle = FlatStyle.Popup;
                 buttonDelete.Resizable = DataGridViewTriState.True;
                 buttonDelete.UseColumnTextForButtonValue = true;
-                VendorListGridView.Columns.Insert(PaymentButton, buttonDelete);
+                VendorListGridView.Columns.Insert(column, buttonDelete);
 
                 if (!userDal.chkActionPermision("vendor", "delete", UserSession.UserId))
                 {
-                    VendorListGridView.Columns[PaymentButton].Visible = false;
+                    VendorListGridView.Columns[column].Visible = false;
                 }
-                VendorListGridView.Columns[PaymentButton].Width = 42;
-                VendorListGridView.Columns[PaymentButton].DefaultCellStyle = deleteStyle;
+                VendorListGridView.Columns[column].Width = 42;
+                VendorListGridView.Columns[column].DefaultCellStyle = deleteStyle;
             }
 
             // Hidden rather than dropped because the click handler reads Id and RemoteId from the
@@ -293,11 +293,11 @@ namespace LORREVEX
             // runs per click.
             if (e.ColumnIndex == VendorListGridView.Columns["Delete"].Index)
             {
-                DALUtility dt = new DALUtility();
+                DALUtility dal = new DALUtility();
                 // Delete identifies the vendor by local Id only, with an empty remote id. FillGrid
                 // then reloads the full list, dropping any search filter and re-reading every
                 // balance.
-                dt.DeleteRecord("Vendor", Id, "");
+                dal.DeleteRecord("Vendor", Id, "");
 
                 // refresh list
                 FillGrid();
@@ -306,9 +306,9 @@ namespace LORREVEX
 
         private void BtnAddVendor_Click(object sender, EventArgs e)
         {
-            DALUtility dt = new DALUtility();
+            DALUtility dal = new DALUtility();
             // Only the master sales point may add; when CheckMaster returns false no dialog opens.
-            if (!dt.CheckMaster("Only master sales point ...."))
+            if (!dal.CheckMaster("Only master sales point ...."))
             {
                 return;
             }

@@ -30,26 +30,26 @@ namespace LORREVEX
 
             // Every column is typed as string. Decimals stored in them later are converted to
             // text, so the grid sorts them as text, not as numbers.
-            DataColumn pid = new DataColumn("Id", System.Type.GetType("System.String"));
-            dt.Columns.Add(pid);
+            DataColumn ColId = new DataColumn("Id", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColId);
 
-            DataColumn cname = new DataColumn("SN", System.Type.GetType("System.String"));
-            dt.Columns.Add(cname);
+            DataColumn ColSN = new DataColumn("SN", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColSN);
 
-            DataColumn price = new DataColumn("Date", System.Type.GetType("System.String"));
-            dt.Columns.Add(price);
+            DataColumn ColDate = new DataColumn("Date", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColDate);
 
-            DataColumn price1 = new DataColumn("Trans. Type", System.Type.GetType("System.String"));
-            dt.Columns.Add(price1);
+            DataColumn ColTransType = new DataColumn("Trans. Type", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColTransType);
 
-            DataColumn price2 = new DataColumn("Bill Amount", System.Type.GetType("System.String"));
-            dt.Columns.Add(price2);
+            DataColumn ColBillAmount = new DataColumn("Bill Amount", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColBillAmount);
 
-            DataColumn price3 = new DataColumn("Payment", System.Type.GetType("System.String"));
-            dt.Columns.Add(price3);
+            DataColumn ColPayment = new DataColumn("Payment", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColPayment);
 
-            DataColumn price4 = new DataColumn("Balance", System.Type.GetType("System.String"));
-            dt.Columns.Add(price4);
+            DataColumn ColBalance = new DataColumn("Balance", System.Type.GetType("System.String"));
+            dt.Columns.Add(ColBalance);
 
             FillGrid();
         }
@@ -58,9 +58,9 @@ namespace LORREVEX
         /// An empty box brings back the full ledger, otherwise the rows whose type or payment type
         /// holds the text.
         /// </summary>
-        private void InSearchCustomer_KeyUp(object sender, KeyEventArgs e)
+        private void InSearchVendorTrans_KeyUp(object sender, KeyEventArgs e)
         {
-            FillGrid(InSearchCustomer.Text);
+            FillGrid(InSearchVendorTrans.Text);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace LORREVEX
             // Empties the table first. Without this, each refresh after a delete would append a
             // second copy of every row.
             ClearGrid();
-            DALVendor ws = new DALVendor();
-            DataSet records = string.IsNullOrEmpty(search) ? ws.GetVendorTransList(vendorId) : ws.GetVendorTransSearch(vendorId, search);
+            DALVendor dal = new DALVendor();
+            DataSet records = string.IsNullOrEmpty(search) ? dal.GetVendorTransList(vendorId) : dal.GetVendorTransSearch(vendorId, search);
 
             int count = 0;
             // The running balance starts at zero on every fill. It never carries over from a

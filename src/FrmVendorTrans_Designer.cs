@@ -34,7 +34,7 @@ namespace LORREVEX
         {
             this.VendTransListGridView = new System.Windows.Forms.DataGridView();
             this.lblTitle = new System.Windows.Forms.Label();
-            this.InSearchCustomer = new System.Windows.Forms.TextBox();
+            this.InSearchVendorTrans = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.VendTransListGridView)).BeginInit();
@@ -69,15 +69,15 @@ namespace LORREVEX
             this.lblTitle.TabIndex = 0;
             this.lblTitle.Text = "---";
             // 
-            // InSearchCustomer
+            // InSearchVendorTrans
             // 
-            this.InSearchCustomer.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.InSearchCustomer.Location = new System.Drawing.Point(632, 46);
-            this.InSearchCustomer.Margin = new System.Windows.Forms.Padding(2);
-            this.InSearchCustomer.Name = "InSearchCustomer";
-            this.InSearchCustomer.Size = new System.Drawing.Size(188, 26);
-            this.InSearchCustomer.TabIndex = 46;
-            this.InSearchCustomer.KeyUp += new System.Windows.Forms.KeyEventHandler(this.InSearchCustomer_KeyUp);
+            this.InSearchVendorTrans.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.InSearchVendorTrans.Location = new System.Drawing.Point(632, 46);
+            this.InSearchVendorTrans.Margin = new System.Windows.Forms.Padding(2);
+            this.InSearchVendorTrans.Name = "InSearchVendorTrans";
+            this.InSearchVendorTrans.Size = new System.Drawing.Size(188, 26);
+            this.InSearchVendorTrans.TabIndex = 46;
+            this.InSearchVendorTrans.KeyUp += new System.Windows.Forms.KeyEventHandler(this.InSearchVendorTrans_KeyUp);
             // 
             // label9
             // 
@@ -110,7 +110,7 @@ namespace LORREVEX
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(829, 559);
             this.Controls.Add(this.VendTransListGridView);
-            this.Controls.Add(this.InSearchCustomer);
+            this.Controls.Add(this.InSearchVendorTrans);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.panel1);
             this.Margin = new System.Windows.Forms.Padding(2);
@@ -135,9 +135,9 @@ namespace LORREVEX
         private System.Windows.Forms.DataGridView VendTransListGridView;
         private System.Windows.Forms.Label lblTitle;
         /// <summary>
-        /// This box is laid out next to the Search label. No handler is attached to it here.
+        /// This box is laid out next to the Search label.
         /// </summary>
-        private System.Windows.Forms.TextBox InSearchCustomer;
+        private System.Windows.Forms.TextBox InSearchVendorTrans;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Panel panel1;
     }

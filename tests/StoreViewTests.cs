@@ -127,7 +127,7 @@ namespace LORREVEX.Tests
 
                     ClickCell(ledger, "VendTransListGridView", "Delete", 0);
                     Assert.Equal(new[] { "-200", "-150" }, Column(ledger, "VendTransListGridView", "Balance"));
-                    Type(ledger, "InSearchCustomer", "card");
+                    Type(ledger, "InSearchVendorTrans", "card");
                     Assert.Equal(new[] { "PAYMENT" }, Column(ledger, "VendTransListGridView", "Trans. Type"));
                 }
             }
